@@ -371,7 +371,7 @@ namespace Torvono
 			this.toolStrip2.SuspendLayout();
 			this.toolStrip1.SuspendLayout();
 			this.statusStrip1.SuspendLayout();
-			this.bindingSourcePatient.BeginInit();
+			((ISupportInitialize)this.bindingSourcePatient).BeginInit();
 			this.torvonoDataSet.BeginInit();
 			base.SuspendLayout();
 			this.toolStrip2.AllowMerge = false;
@@ -475,7 +475,7 @@ namespace Torvono
 			this.toolStrip1.PerformLayout();
 			this.statusStrip1.ResumeLayout(false);
 			this.statusStrip1.PerformLayout();
-			this.bindingSourcePatient.EndInit();
+			((ISupportInitialize)this.bindingSourcePatient).EndInit();
 			this.torvonoDataSet.EndInit();
 			base.ResumeLayout(false);
 			base.PerformLayout();

@@ -5,7 +5,7 @@ using System.Collections;
 
 
 using Torvono.Properties;
-using Torvono.TorvonoDataSetTableAdapters;
+using Torvono.torvonoDataSetTableAdapters;
 using Torvono.Record;
 
 // 히스토리 페이지에서 표출되는 값을 검색함.

@@ -63,7 +63,7 @@ namespace Torvono
             {
                 // The basal table is indexed by profile and hour, and tbRatio is a percent. For
                 // example, 0.80 u/h at 150 gives 1.20 u/h.
-                double realdispTemp = (pump.basal[pump.basalIndex, curHour] * ((float)pump.tbRatio / 100));
+                double realdispTemp = ((double)pump.basal[pump.basalIndex, curHour] * ((float)pump.tbRatio / 100));
                 dispBasal = string.Format("{0:##0.#0}", realdispTemp) + " u/h (";
                 dispBasal += pump.tbRatio.ToString();
                 // Both values are brought to one scale so they can be subtracted. tbDuration 2
