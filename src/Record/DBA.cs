@@ -351,9 +351,8 @@ namespace Torvono.Record
                         cmd = new SqlCeCommand(sql, conn, dbTrn);
                         cmd.Parameters.Add("@onDate", SqlDbType.NVarChar, 20).Value =date;
                         cmd.Parameters.Add("@type", SqlDbType.NVarChar, 20).Value = record.getRecordType();
-                        // The size argument has no effect on Int parameters. The same applies to
-                        // the sizes given for BigInt and Float below.
-                        cmd.Parameters.Add("@duration", SqlDbType.Int, 20).Value = record.getRecordDuraion();
+                        // The size argument has no effect on the BigInt and Float parameters below.
+                        cmd.Parameters.Add("@duration", SqlDbType.NVarChar, 20).Value = record.getRecordDuraion();
                         // The value is stored scaled by 100. For example, 1.25 is stored as 125.
                         // Readers must divide by 100.
                         cmd.Parameters.Add("@amount", SqlDbType.Float, 10).Value = record.getRecordValue() * 100;
