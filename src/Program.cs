@@ -1,4 +1,6 @@
 using System;
+using System.Data.SqlServerCe;
+using System.IO;
 using System.Windows.Forms;
 
 namespace Torvono
@@ -11,9 +13,27 @@ namespace Torvono
         [STAThread]
         static void Main()
         {
+            CreateDatabase();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new TorvonoMain());
+        }
+
+        /// <summary>
+        /// Creates the local database from torvono.sql when its file or tables are missing.
+        /// </summary>
+        internal static void CreateDatabase()
+        {
+            SqlCeConnection conn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
+            conn.Open();
+            try
+            {
+                new SqlCeCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "torvono.sql")), conn).ExecuteNonQuery();
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
     }
 }

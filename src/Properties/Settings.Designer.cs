@@ -678,6 +678,15 @@ namespace Torvono.Properties {
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Port")]
+        public string frmPort {
+            get {
+                return ((string)(this["frmPort"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("Profile")]
         public string frmProfile {
             get {
@@ -952,6 +961,15 @@ namespace Torvono.Properties {
         public string frmUsepresetbolus {
             get {
                 return ((string)(this["frmUsepresetbolus"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Name")]
+        public string frmUserName {
+            get {
+                return ((string)(this["frmUserName"]));
             }
         }
 
