@@ -80,7 +80,8 @@ namespace Torvono.Serial
         public void ResetBuffer()
         {
             // Clear All bufferR, bufferW
-            serialPort.ReadExisting();
+            if (serialPort.BytesToRead > 0)
+                serialPort.ReadExisting();
             // Discards stale bytes so the next Read() starts at a fresh frame head and not partway
             // through an earlier reply.
             serialPort.DiscardInBuffer();
