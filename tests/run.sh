@@ -3,9 +3,9 @@
 set -e
 cd "$(dirname "$0")/.."
 if [ -z "${DISPLAY:-}" ]; then
-    Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+    Xvfb :$((100 + $$ % 400)) -screen 0 1280x1024x24 >/dev/null 2>&1 &
     trap "kill $! 2>/dev/null" EXIT
-    export DISPLAY=:97
+    export DISPLAY=:$((100 + $$ % 400))
     sleep 1
 fi
 dotnet test tests/Torvono.Tests "$@"
