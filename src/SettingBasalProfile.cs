@@ -35,9 +35,13 @@ namespace Torvono
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.chart1 = new ChartFX.WinForms.Chart();
             this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.chart2 = new ChartFX.WinForms.Chart();
             this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.chart3 = new ChartFX.WinForms.Chart();
             this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.chart4 = new ChartFX.WinForms.Chart();
             this.comboBoxBasal47 = new System.Windows.Forms.ComboBox();
             this.comboBoxBasal46 = new System.Windows.Forms.ComboBox();
             this.comboBoxBasal45 = new System.Windows.Forms.ComboBox();
@@ -146,6 +150,10 @@ namespace Torvono
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
             this.tabControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.chart1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart4)).BeginInit();
             this.SuspendLayout();
             //
             // toolStrip1
@@ -339,6 +347,7 @@ namespace Torvono
             //
             // tabPage1
             //
+            this.tabPage1.Controls.Add(this.chart1);
             this.tabPage1.Location = new System.Drawing.Point(4, 25);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
@@ -348,8 +357,17 @@ namespace Torvono
             this.tabPage1.UseVisualStyleBackColor = true;
             this.tabPage1.Click += new System.EventHandler(this.tabPage1_Click);
             //
+            // chart1
+            //
+            this.chart1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chart1.Location = new System.Drawing.Point(3, 3);
+            this.chart1.Name = "chart1";
+            this.chart1.Size = new System.Drawing.Size(1228, 337);
+            this.chart1.TabIndex = 0;
+            //
             // tabPage2
             //
+            this.tabPage2.Controls.Add(this.chart2);
             this.tabPage2.Location = new System.Drawing.Point(4, 22);
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
@@ -359,8 +377,17 @@ namespace Torvono
             this.tabPage2.UseVisualStyleBackColor = true;
             this.tabPage2.Click += new System.EventHandler(this.tabPage2_Click);
             //
+            // chart2
+            //
+            this.chart2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chart2.Location = new System.Drawing.Point(3, 3);
+            this.chart2.Name = "chart2";
+            this.chart2.Size = new System.Drawing.Size(1228, 340);
+            this.chart2.TabIndex = 0;
+            //
             // tabPage3
             //
+            this.tabPage3.Controls.Add(this.chart3);
             this.tabPage3.Location = new System.Drawing.Point(4, 22);
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
@@ -370,8 +397,17 @@ namespace Torvono
             this.tabPage3.UseVisualStyleBackColor = true;
             this.tabPage3.Click += new System.EventHandler(this.tabPage3_Click);
             //
+            // chart3
+            //
+            this.chart3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chart3.Location = new System.Drawing.Point(3, 3);
+            this.chart3.Name = "chart3";
+            this.chart3.Size = new System.Drawing.Size(1228, 340);
+            this.chart3.TabIndex = 0;
+            //
             // tabPage4
             //
+            this.tabPage4.Controls.Add(this.chart4);
             this.tabPage4.Location = new System.Drawing.Point(4, 22);
             this.tabPage4.Name = "tabPage4";
             this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
@@ -380,6 +416,14 @@ namespace Torvono
             this.tabPage4.Text = "Profile #4";
             this.tabPage4.UseVisualStyleBackColor = true;
             this.tabPage4.Click += new System.EventHandler(this.tabPage4_Click);
+            //
+            // chart4
+            //
+            this.chart4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chart4.Location = new System.Drawing.Point(3, 3);
+            this.chart4.Name = "chart4";
+            this.chart4.Size = new System.Drawing.Size(1228, 340);
+            this.chart4.TabIndex = 0;
             //
             // comboBoxBasal47
             //
@@ -1547,6 +1591,10 @@ namespace Torvono
             this.splitContainer1.Panel2.PerformLayout();
             this.splitContainer1.ResumeLayout(false);
             this.tabControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.chart1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chart4)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

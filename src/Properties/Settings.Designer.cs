@@ -19,6 +19,18 @@ namespace Torvono.Properties {
             }
         }
 
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0000")]
+        public string doctorPassword {
+            get {
+                return ((string)(this["doctorPassword"]));
+            }
+            set {
+                this["doctorPassword"] = value;
+            }
+        }
+
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("Excel Export")]
@@ -673,6 +685,15 @@ namespace Torvono.Properties {
         public string frmOrderBy {
             get {
                 return ((string)(this["frmOrderBy"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Password")]
+        public string frmPassword {
+            get {
+                return ((string)(this["frmPassword"]));
             }
         }
 
