@@ -30,6 +30,8 @@ namespace Torvono
         private void TorvonoMain_Load(object sender, EventArgs e)
         {
             mnuNew.Text = Properties.Settings.Default.mnuNew;
+            mnuSyncwithPump.Text = Properties.Settings.Default.frmSyncwithPump;
+            mnuPumpStatus.Text = Properties.Settings.Default.mnuPumpStatus;
             userNameDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmUserName;
             deviceNoDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmSerialNo;
             devicePortDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmPort;
@@ -46,6 +48,52 @@ namespace Torvono
                 // The new patient becomes the selected one.
                 bindingSourcePatient.MoveLast();
             }
+        }
+
+        private void mnuSyncwithPump_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Serial.SerialEngine opened = OpenEngine();
+                new SyncPump(pump, opened, PatientID, DeviceNo).ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void mnuPumpStatus_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Serial.SerialEngine opened = OpenEngine();
+                new PumpStatus(pump, opened).ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private Record.InsulinPump pump;
+        private Serial.SerialEngine engine;
+        private string enginePatient;
+
+        // The selected patient's engine, opened where it is not open; another patient or port gets a new pump and engine.
+        internal Serial.SerialEngine OpenEngine()
+        {
+            if (engine == null || enginePatient != PatientID + DevicePort)
+            {
+                if (engine != null)
+                    engine.Close();
+                enginePatient = PatientID + DevicePort;
+                pump = new Record.InsulinPump();
+                engine = new Serial.SerialEngine(DevicePort);
+            }
+            if (!engine.isOpen())
+                engine.Open();
+            return engine;
         }
     }
 }

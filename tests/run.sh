@@ -8,4 +8,6 @@ if [ -z "${DISPLAY:-}" ]; then
     export DISPLAY=:$((100 + $$ % 400))
     sleep 1
 fi
-dotnet test tests/Torvono.Tests "$@"
+# The pump tests open the simulator's pty, which Mono's SerialPort needs the ioctl shim for.
+gcc -shared -fPIC -o stubs/pump/ptyshim.so stubs/pump/ptyshim.c -ldl
+LD_PRELOAD=$PWD/stubs/pump/ptyshim.so dotnet test tests/Torvono.Tests "$@"
