@@ -36,6 +36,10 @@ namespace Torvono
         private ArrayList alBolusListLog = new ArrayList();
 
         private int mWeekCnt = 1;
+
+        private string mDeviceNo = "";
+        private string mUserName = "";
+        private int mPatientID;
         #endregion
         #region Constructor
         public History()
