@@ -30,6 +30,7 @@ namespace Torvono
         private void TorvonoMain_Load(object sender, EventArgs e)
         {
             mnuNew.Text = Properties.Settings.Default.mnuNew;
+            mnuBloodGlucose.Text = Properties.Settings.Default.frmBloodGlucose;
             userNameDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmUserName;
             deviceNoDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmSerialNo;
             devicePortDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmPort;
@@ -46,6 +47,19 @@ namespace Torvono
                 // The new patient becomes the selected one.
                 bindingSourcePatient.MoveLast();
             }
+        }
+
+        private void mnuBloodGlucose_Click(object sender, EventArgs e)
+        {
+            BloodGlocose frm = new BloodGlocose(PatientID, DeviceNo, UserName);
+            frm.MdiParent = this;
+            // The range a previous window left behind.
+            if (dtStart != DateTime.MinValue)
+            {
+                frm.dateTimePickerFrom.Value = dtStart;
+                frm.dateTimePickerTo.Value = dtEnd;
+            }
+            frm.Show();
         }
     }
 }
