@@ -20,6 +20,7 @@ namespace Torvono
             this.mnuNew = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSyncwithPump = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPumpStatus = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuBloodGlucose = new System.Windows.Forms.ToolStripMenuItem();
             this.dataGridViewPatient = new System.Windows.Forms.DataGridView();
             this.userNameDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.deviceNoDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -39,7 +40,8 @@ namespace Torvono
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuNew,
             this.mnuSyncwithPump,
-            this.mnuPumpStatus});
+            this.mnuPumpStatus,
+            this.mnuBloodGlucose});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1024, 24);
@@ -66,6 +68,13 @@ namespace Torvono
             this.mnuPumpStatus.Size = new System.Drawing.Size(100, 20);
             this.mnuPumpStatus.Text = "Pump Status";
             this.mnuPumpStatus.Click += new System.EventHandler(this.mnuPumpStatus_Click);
+            // 
+            // mnuBloodGlucose
+            // 
+            this.mnuBloodGlucose.Name = "mnuBloodGlucose";
+            this.mnuBloodGlucose.Size = new System.Drawing.Size(100, 20);
+            this.mnuBloodGlucose.Text = "Blood Glucose";
+            this.mnuBloodGlucose.Click += new System.EventHandler(this.mnuBloodGlucose_Click);
             // 
             // dataGridViewPatient
             // 
@@ -158,6 +167,7 @@ namespace Torvono
         private System.Windows.Forms.ToolStripMenuItem mnuNew;
         private System.Windows.Forms.ToolStripMenuItem mnuSyncwithPump;
         private System.Windows.Forms.ToolStripMenuItem mnuPumpStatus;
+        private System.Windows.Forms.ToolStripMenuItem mnuBloodGlucose;
         private System.Windows.Forms.DataGridView dataGridViewPatient;
         private System.Windows.Forms.DataGridViewTextBoxColumn userNameDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn deviceNoDataGridViewTextBoxColumn;

@@ -32,6 +32,7 @@ namespace Torvono
             mnuNew.Text = Properties.Settings.Default.mnuNew;
             mnuSyncwithPump.Text = Properties.Settings.Default.frmSyncwithPump;
             mnuPumpStatus.Text = Properties.Settings.Default.mnuPumpStatus;
+            mnuBloodGlucose.Text = Properties.Settings.Default.frmBloodGlucose;
             userNameDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmUserName;
             deviceNoDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmSerialNo;
             devicePortDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmPort;
@@ -74,6 +75,19 @@ namespace Torvono
             {
                 MessageBox.Show(ex.Message);
             }
+        }
+
+        private void mnuBloodGlucose_Click(object sender, EventArgs e)
+        {
+            BloodGlocose frm = new BloodGlocose(PatientID, DeviceNo, UserName);
+            frm.MdiParent = this;
+            // The range a previous window left behind.
+            if (dtStart != DateTime.MinValue)
+            {
+                frm.dateTimePickerFrom.Value = dtStart;
+                frm.dateTimePickerTo.Value = dtEnd;
+            }
+            frm.Show();
         }
 
         private Record.InsulinPump pump;
