@@ -21,6 +21,8 @@ namespace Torvono
             this.mnuSyncwithPump = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPumpStatus = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuBloodGlucose = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuBasalSetting = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDoctorMode = new System.Windows.Forms.ToolStripMenuItem();
             this.dataGridViewPatient = new System.Windows.Forms.DataGridView();
             this.userNameDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.deviceNoDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -41,7 +43,9 @@ namespace Torvono
             this.mnuNew,
             this.mnuSyncwithPump,
             this.mnuPumpStatus,
-            this.mnuBloodGlucose});
+            this.mnuBloodGlucose,
+            this.mnuBasalSetting,
+            this.mnuDoctorMode});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1024, 24);
@@ -75,6 +79,20 @@ namespace Torvono
             this.mnuBloodGlucose.Size = new System.Drawing.Size(100, 20);
             this.mnuBloodGlucose.Text = "Blood Glucose";
             this.mnuBloodGlucose.Click += new System.EventHandler(this.mnuBloodGlucose_Click);
+            // 
+            // mnuBasalSetting
+            // 
+            this.mnuBasalSetting.Name = "mnuBasalSetting";
+            this.mnuBasalSetting.Size = new System.Drawing.Size(100, 20);
+            this.mnuBasalSetting.Text = "Basal Setting";
+            this.mnuBasalSetting.Click += new System.EventHandler(this.mnuBasalSetting_Click);
+            // 
+            // mnuDoctorMode
+            // 
+            this.mnuDoctorMode.Name = "mnuDoctorMode";
+            this.mnuDoctorMode.Size = new System.Drawing.Size(100, 20);
+            this.mnuDoctorMode.Text = "Doctor Mode";
+            this.mnuDoctorMode.Click += new System.EventHandler(this.mnuDoctorMode_Click);
             // 
             // dataGridViewPatient
             // 
@@ -168,6 +186,8 @@ namespace Torvono
         private System.Windows.Forms.ToolStripMenuItem mnuSyncwithPump;
         private System.Windows.Forms.ToolStripMenuItem mnuPumpStatus;
         private System.Windows.Forms.ToolStripMenuItem mnuBloodGlucose;
+        private System.Windows.Forms.ToolStripMenuItem mnuBasalSetting;
+        private System.Windows.Forms.ToolStripMenuItem mnuDoctorMode;
         private System.Windows.Forms.DataGridView dataGridViewPatient;
         private System.Windows.Forms.DataGridViewTextBoxColumn userNameDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn deviceNoDataGridViewTextBoxColumn;

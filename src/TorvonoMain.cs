@@ -33,6 +33,8 @@ namespace Torvono
             mnuSyncwithPump.Text = Properties.Settings.Default.frmSyncwithPump;
             mnuPumpStatus.Text = Properties.Settings.Default.mnuPumpStatus;
             mnuBloodGlucose.Text = Properties.Settings.Default.frmBloodGlucose;
+            mnuBasalSetting.Text = Properties.Settings.Default.mnuBasalSetting;
+            mnuDoctorMode.Text = Properties.Settings.Default.mnuDoctorMode;
             userNameDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmUserName;
             deviceNoDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmSerialNo;
             devicePortDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmPort;
@@ -70,6 +72,32 @@ namespace Torvono
             {
                 Serial.SerialEngine opened = OpenEngine();
                 new PumpStatus(pump, opened).ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void mnuBasalSetting_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Serial.SerialEngine opened = OpenEngine();
+                new SettingBasalProfile(pump, opened).ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void mnuDoctorMode_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Serial.SerialEngine opened = OpenEngine();
+                new SettingDoctor(pump, opened).ShowDialog(this);
             }
             catch (Exception ex)
             {

@@ -9,7 +9,8 @@ using System.Windows.Forms;
 
 namespace Torvono.Tests
 {
-    // Runs stubs/pump/pumpsim.py with the test's own data (pump.json's format) on its own pty link.
+    // Runs stubs/pump/pumpsim.py with the test's own data (pump.json's format) on its own pty link;
+    // after each write the simulator keeps its state at Port + ".state".
     sealed class PumpSim : IDisposable
     {
         public readonly string Port = Path.Combine(Path.GetTempPath(), "torvono-pump-" + Guid.NewGuid().ToString("N"));
@@ -19,7 +20,7 @@ namespace Torvono.Tests
         {
             File.WriteAllText(Port + ".json", json);
             string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/pump/pumpsim.py"));
-            process = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" \"" + Port + "\" \"" + Port + ".json\"")
+            process = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" \"" + Port + "\" \"" + Port + ".json\" \"" + Port + ".state\"")
                 { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
             process.BeginErrorReadLine();
             // It prints one line once the link is there.
@@ -32,6 +33,7 @@ namespace Torvono.Tests
             process.WaitForExit();
             File.Delete(Port);
             File.Delete(Port + ".json");
+            File.Delete(Port + ".state");
         }
 
         // A main window with this patient registered and selected.

@@ -1,0 +1,120 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Torvono.Tests
+{
+    public class SettingsTests
+    {
+        static T Find<T>(Form f, string name) where T : Control { return (T)f.Controls.Find(name, true)[0]; }
+
+        static string State(PumpSim sim) { return Regex.Replace(File.ReadAllText(sim.Port + ".state"), @"\s", ""); }
+
+        // Answers the password dialog the unlock button opens.
+        static void Answer(Form f, string password)
+        {
+            if (f is InputPassword && f.Visible)
+            {
+                Find<TextBox>(f, "txtPassword").Text = password;
+                Find<Button>(f, "btnOK").PerformClick();
+            }
+        }
+
+        static ToolStripItem Unlock(Form f) { return Find<ToolStrip>(f, "toolStrip2").Items["toolStripButtonUnlock"]; }
+
+        [Theory]
+        [InlineData(24)]
+        [InlineData(48)]
+        public void BasalProfileAppliedIsWhatThePumpThenHolds(int slots)
+        {
+            string serial = "TV400000" + slots;
+            using (var sim = new PumpSim(@"{""serial"": """ + serial + @""", ""mode"": " + slots + @", ""blocks"": {""32/0C"": ""01""}}"))
+            using (var main = PumpSim.MainWindowFor(serial, sim.Port))
+            {
+                string shown = null;
+                var boxes = PumpSim.Click(main, "mnuBasalSetting", f =>
+                {
+                    if (!(f is SettingBasalProfile) || shown != null)
+                        return;
+                    TabControl tabs = Find<TabControl>(f, "tabControl1");
+                    ComboBox slot5 = Find<ComboBox>(f, "comboBoxBasal5");
+                    shown = tabs.SelectedIndex + " " + slot5.Text + " " + Find<ComboBox>(f, "comboBoxBasal47").Visible;
+                    // Profile #3, slot 5 from 1.0 to 1.5 u/h; Apply shows a message box, which the timer closes.
+                    tabs.SelectedIndex = 2;
+                    slot5.SelectedIndex = 15;
+                    f.BeginInvoke((Action)(() => { Find<ToolStrip>(f, "toolStrip2").Items["toolStripButtonApply"].PerformClick(); f.Close(); }));
+                });
+                Assert.Equal("1 0.9 " + (slots == 48), shown);
+                Assert.Equal(new[] { Properties.Settings.Default.frmSettingBasalMsg1 }, boxes);
+                string profile3 = string.Join(",", Enumerable.Repeat("100", 5).Concat(new[] { "150" }).Concat(Enumerable.Repeat("100", 42)));
+                Assert.Contains(@"""32/0C"":""02""", State(sim));
+                Assert.Contains("[" + profile3 + "]", State(sim));
+            }
+        }
+
+        [Fact]
+        public void DoctorModeApplyWritesThePumpAndTheGlucoseUnit()
+        {
+            using (var sim = new PumpSim(@"{""serial"": ""TV50000005""}"))
+            using (var main = PumpSim.MainWindowFor("TV50000005", sim.Port))
+            {
+                // The pump as the last Sync with Pump left it.
+                Serial.SerialEngine engine = main.OpenEngine();
+                ((Record.InsulinPump)typeof(TorvonoMain).GetField("pump", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).Sync(engine);
+                bool started = false;
+                var boxes = PumpSim.Click(main, "mnuDoctorMode", f =>
+                {
+                    Answer(f, Properties.Settings.Default.doctorPassword);
+                    if (!(f is SettingDoctor) || started)
+                        return;
+                    started = true;
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        Unlock(f).PerformClick();
+                        Find<NumericUpDown>(f, "numericUpDownMaxBolus").Value = 20;
+                        Find<NumericUpDown>(f, "numericUpDownBolusBlock").Value = 30;
+                        Find<NumericUpDown>(f, "numericUpDownCIRNight").Value = 12;
+                        // mmol/L: CF 50, 45, 40 and target 100 mg/dL become 2.8, 2.5, 2.2 and 5.6.
+                        Find<ComboBox>(f, "comboBoxGlucoseUnit").SelectedIndex = 1;
+                        Unlock(f).PerformClick();
+                    }));
+                });
+                Assert.Equal(new[] { Properties.Settings.Default.frmDoctorModeMsg1 }, boxes);
+                string state = State(sim);
+                foreach (string block in new[] { @"""32/04"":""000a0118012c023004""", @"""32/05"":""07d0012c1f40""", @"""32/03"":""0a0a00001e01""",
+                    @"""32/09"":""0100""", @"""32/0D"":""000a0118000c00fa000f00dc000c0118""" })
+                    Assert.Contains(block, state);
+                Assert.Equal(1, PumpSim.Scalar("SELECT unit FROM Configures WHERE deviceNo = @p0", "TV50000005"));
+            }
+        }
+
+        [Fact]
+        public void WrongPasswordLeavesTheInputsLocked()
+        {
+            using (var sim = new PumpSim(@"{""serial"": ""TV60000006""}"))
+            using (var main = PumpSim.MainWindowFor("TV60000006", sim.Port))
+            {
+                string[] enabled = null;
+                PumpSim.Click(main, "mnuDoctorMode", f =>
+                {
+                    Answer(f, Properties.Settings.Default.doctorPassword + "9");
+                    if (!(f is SettingDoctor) || enabled != null)
+                        return;
+                    enabled = new string[0];
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        Unlock(f).PerformClick();
+                        enabled = new[] { "numericUpDownMaxBolus", "numericUpDownCFMorning", "comboBoxGlucoseUnit", "checkBoxBolusPreset" }
+                            .Where(n => Find<Control>(f, n).Enabled).ToArray();
+                        f.Close();
+                    }));
+                });
+                Assert.Empty(enabled);
+            }
+        }
+    }
+}
