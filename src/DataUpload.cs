@@ -139,6 +139,7 @@ namespace Torvono
 			try
 			{
 				Cursor = Cursors.WaitCursor;
+				Upload();
 				History_Upload();
 				MessageBox.Show("Upload is completed.");
 			}

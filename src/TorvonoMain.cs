@@ -30,6 +30,7 @@ namespace Torvono
         private void TorvonoMain_Load(object sender, EventArgs e)
         {
             mnuNew.Text = Properties.Settings.Default.mnuNew;
+            mnuUpload.Text = Properties.Settings.Default.mnuUpload;
             userNameDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmUserName;
             deviceNoDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmSerialNo;
             devicePortDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmPort;
@@ -46,6 +47,11 @@ namespace Torvono
                 // The new patient becomes the selected one.
                 bindingSourcePatient.MoveLast();
             }
+        }
+
+        private void mnuUpload_Click(object sender, EventArgs e)
+        {
+            new DataUpload().ShowDialog(this);
         }
     }
 }
