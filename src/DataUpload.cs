@@ -266,6 +266,7 @@ namespace Torvono
 				Stream responseStream = webResponse.GetResponseStream();
 				StreamReader streamReader = new StreamReader(responseStream);
 				string value = streamReader.ReadToEnd();
+				webResponse.Close();
 				JsonTextParser jsonTextParser = new JsonTextParser();
 				JsonObject jsonObject = jsonTextParser.Parse(value);
 				JsonObjectCollection jsonObjectCollection = (JsonObjectCollection)jsonObject;
@@ -326,6 +327,7 @@ namespace Torvono
 			Stream responseStream = httpWebResponse.GetResponseStream();
 			StreamReader streamReader = new StreamReader(responseStream, Encoding.Default);
 			string text = streamReader.ReadToEnd();
+			httpWebResponse.Close();
 			JsonTextParser jsonTextParser = new JsonTextParser();
 			JsonObject jsonObject = jsonTextParser.Parse(text);
 			JsonArrayCollection jsonArrayCollection = (JsonArrayCollection)jsonObject;

@@ -22,17 +22,21 @@ namespace Torvono.Tests
             TestDatabase.Use();
             string device = "UP" + DateTime.Now.Ticks % 100000000, name = "Upload " + device;
             new PatientsTableAdapter().Insert(name, device, "/tmp/pumpU");
-            // Raw frames stored the way SyncPump stores them.
-            ArrayList raws = new ArrayList();
-            for (int i = 0; i < 3; i++)
+            // Raw frames of two devices, stored the way SyncPump stores them.
+            string[] devices = { device, device + "B" };
+            foreach (string d in devices)
             {
-                HistoryRecord r = new HistoryRecord();
-                r.setRecordDeviceNo(device);
-                r.setRecordDate(new DateTime(2024, 3, 1, 8, i, 0));
-                r.setRawData(new byte[] { 6, 24, 3, 1, 8, (byte)i, 0, 0, 0, (byte)(120 + i) });
-                raws.Add(r);
+                ArrayList raws = new ArrayList();
+                for (int i = 0; i < 3; i++)
+                {
+                    HistoryRecord r = new HistoryRecord();
+                    r.setRecordDeviceNo(d);
+                    r.setRecordDate(new DateTime(2024, 3, 1, 8, i, 0));
+                    r.setRawData(Frame(d, i));
+                    raws.Add(r);
+                }
+                new DBA().InsertRaws(raws);
             }
-            new DBA().InsertRaws(raws);
 
             string dir = Path.Combine(Path.GetTempPath(), "torvono-upload-" + Guid.NewGuid().ToString("N"));
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);
@@ -80,7 +84,8 @@ namespace Torvono.Tests
                     cmd.CommandText = "DELETE FROM USER_INFO WHERE USER_ID = @id; DELETE FROM PATIENT_LIST WHERE USER_ID = @id";
                     cmd.ExecuteNonQuery();
                 }
-                Assert.Equal(raws.Cast<HistoryRecord>().SelectMany(r => r.getRawData()), File.ReadAllBytes(Path.Combine(dir, device, "upload.dat")));
+                foreach (string d in devices)
+                    Assert.Equal(Enumerable.Range(0, 3).SelectMany(i => Frame(d, i)), File.ReadAllBytes(Path.Combine(dir, d, "upload.dat")));
             }
             finally
             {
@@ -91,6 +96,8 @@ namespace Torvono.Tests
                     Directory.Delete(dir, true);
             }
         }
+
+        static byte[] Frame(string device, int i) { return new byte[] { 6, 24, 3, 1, 8, (byte)i, 0, 0, 0, (byte)(device.Length + i) }; }
 
         static bool Connects(int port)
         {
