@@ -30,6 +30,8 @@ namespace Torvono
         private void TorvonoMain_Load(object sender, EventArgs e)
         {
             mnuNew.Text = Properties.Settings.Default.mnuNew;
+            mnuSyncwithPump.Text = Properties.Settings.Default.frmSyncwithPump;
+            mnuPumpStatus.Text = Properties.Settings.Default.mnuPumpStatus;
             mnuBloodGlucose.Text = Properties.Settings.Default.frmBloodGlucose;
             mnuUpload.Text = Properties.Settings.Default.mnuUpload;
             userNameDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmUserName;
@@ -50,6 +52,32 @@ namespace Torvono
             }
         }
 
+        private void mnuSyncwithPump_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Serial.SerialEngine opened = OpenEngine();
+                new SyncPump(pump, opened, PatientID, DeviceNo).ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void mnuPumpStatus_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Serial.SerialEngine opened = OpenEngine();
+                new PumpStatus(pump, opened).ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
         private void mnuBloodGlucose_Click(object sender, EventArgs e)
         {
             BloodGlocose frm = new BloodGlocose(PatientID, DeviceNo, UserName);
@@ -66,6 +94,26 @@ namespace Torvono
         private void mnuUpload_Click(object sender, EventArgs e)
         {
             new DataUpload().ShowDialog(this);
+        }
+
+        private Record.InsulinPump pump;
+        private Serial.SerialEngine engine;
+        private string enginePatient;
+
+        // The selected patient's engine, opened where it is not open; another patient or port gets a new pump and engine.
+        internal Serial.SerialEngine OpenEngine()
+        {
+            if (engine == null || enginePatient != PatientID + DevicePort)
+            {
+                if (engine != null)
+                    engine.Close();
+                enginePatient = PatientID + DevicePort;
+                pump = new Record.InsulinPump();
+                engine = new Serial.SerialEngine(DevicePort);
+            }
+            if (!engine.isOpen())
+                engine.Open();
+            return engine;
         }
     }
 }
