@@ -1,5 +1,6 @@
 using System;
-using System.Collections;
+using System.Data;
+using System.Data.SqlServerCe;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -7,36 +8,21 @@ using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
-using Torvono.Record;
-using Torvono.torvonoDataSetTableAdapters;
 using Xunit;
 
 namespace Torvono.Tests
 {
     public class UploadTests
     {
-        // Needs MariaDB from stubs/upload-service/mariadb.sh (tests/run.sh starts it); starts the upload stand-in itself.
+        // Needs MariaDB (tests/run.sh starts it); starts the upload stand-in itself and reaches it as the proxy.
         [Fact]
-        public void UploadSendsPatientsToMySqlAndRawRecordsToTheService()
+        public void UploadSendsSyncedPatientsToMySqlAndEachDevicesRawRecordsToTheService()
         {
-            TestDatabase.Use();
-            string device = "UP" + DateTime.Now.Ticks % 100000000, name = "Upload " + device;
-            new PatientsTableAdapter().Insert(name, device, "/tmp/pumpU");
-            // Raw frames of two devices, stored the way SyncPump stores them.
-            string[] devices = { device, device + "B" };
+            string[] devices = { "TV40000004", "TV40000005" };
             foreach (string d in devices)
-            {
-                ArrayList raws = new ArrayList();
-                for (int i = 0; i < 3; i++)
-                {
-                    HistoryRecord r = new HistoryRecord();
-                    r.setRecordDeviceNo(d);
-                    r.setRecordDate(new DateTime(2024, 3, 1, 8, i, 0));
-                    r.setRawData(Frame(d, i));
-                    raws.Add(r);
-                }
-                new DBA().InsertRaws(raws);
-            }
+                using (var sim = new PumpSim(@"{""serial"": """ + d + @""", ""history"": {""04"": [{""id"": 6, ""ago"": 1, ""time"": ""07:55:00"", ""value"": 123}, {""id"": 6, ""ago"": 1, ""time"": ""12:00:00"", ""value"": 98}]}}"))
+                using (var main = PumpSim.MainWindowFor(d, sim.Port))
+                    PumpSim.Click(main, "mnuSyncwithPump");
 
             string dir = Path.Combine(Path.GetTempPath(), "torvono-upload-" + Guid.NewGuid().ToString("N"));
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);
@@ -46,19 +32,12 @@ namespace Torvono.Tests
             string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/upload-service/upload_service.py"));
             Process service = Process.Start(new ProcessStartInfo("python3", $"\"{script}\" {port} \"{dir}\"") { UseShellExecute = false });
             IWebProxy proxy = WebRequest.DefaultWebProxy;
-            Timer timer = new Timer { Interval = 200 };
             try
             {
                 for (int i = 0; !Connects(port); i++)
                     Assert.True(i < 50, "upload stand-in did not start");
                 WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
-                // Message boxes are modal: close them; click Upload once DataUpload is open.
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-                        f.Close();
-                };
-                timer.Start();
+                // Click Upload once DataUpload is open.
                 EventHandler upload = null;
                 upload = (s, e) =>
                 {
@@ -72,32 +51,39 @@ namespace Torvono.Tests
                 using (var main = new TorvonoMain())
                 {
                     main.Show();
-                    main.MainMenuStrip.Items["mnuUpload"].PerformClick();
+                    Assert.Contains("Upload is completed.", PumpSim.Click(main, "mnuUpload"));
                 }
 
                 using (var conn = new MySqlConnection(Properties.Settings.Default.myConnectionString))
                 {
                     conn.Open();
-                    var cmd = new MySqlCommand("SELECT CONCAT(USER_NAME, '|', DEVICE_NO, '|', (SELECT COUNT(*) FROM PATIENT_LIST p WHERE p.USER_ID = u.USER_ID)) FROM USER_INFO u WHERE USER_ID = @id", conn);
-                    cmd.Parameters.AddWithValue("@id", name);
-                    Assert.Equal(name + "|" + device + "|1", cmd.ExecuteScalar());
-                    cmd.CommandText = "DELETE FROM USER_INFO WHERE USER_ID = @id; DELETE FROM PATIENT_LIST WHERE USER_ID = @id";
-                    cmd.ExecuteNonQuery();
+                    foreach (string d in devices)
+                    {
+                        var cmd = new MySqlCommand("SELECT CONCAT(USER_NAME, '|', DEVICE_NO, '|', (SELECT COUNT(*) FROM PATIENT_LIST p WHERE p.USER_ID = u.USER_ID)) FROM USER_INFO u WHERE USER_ID = @id", conn);
+                        cmd.Parameters.AddWithValue("@id", "Pump " + d);
+                        Assert.Equal("Pump " + d + "|" + d + "|1", cmd.ExecuteScalar());
+                        cmd.CommandText = "DELETE FROM USER_INFO WHERE USER_ID = @id; DELETE FROM PATIENT_LIST WHERE USER_ID = @id";
+                        cmd.ExecuteNonQuery();
+                    }
                 }
                 foreach (string d in devices)
-                    Assert.Equal(Enumerable.Range(0, 3).SelectMany(i => Frame(d, i)), File.ReadAllBytes(Path.Combine(dir, d, "upload.dat")));
+                {
+                    var select = new SqlCeCommand("SELECT data FROM RawData WHERE deviceNo = @d ORDER BY ID", new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString));
+                    select.Parameters.AddWithValue("@d", d);
+                    DataTable raw = new DataTable();
+                    new SqlCeDataAdapter { SelectCommand = select }.Fill(raw);
+                    Assert.Equal(2, raw.Rows.Count);
+                    Assert.Equal(raw.Rows.Cast<DataRow>().SelectMany(r => (byte[])r[0]), File.ReadAllBytes(Path.Combine(dir, d, "upload.dat")));
+                }
             }
             finally
             {
-                timer.Stop();
                 WebRequest.DefaultWebProxy = proxy;
                 service.Kill();
                 if (Directory.Exists(dir))
                     Directory.Delete(dir, true);
             }
         }
-
-        static byte[] Frame(string device, int i) { return new byte[] { 6, 24, 3, 1, 8, (byte)i, 0, 0, 0, (byte)(device.Length + i) }; }
 
         static bool Connects(int port)
         {
