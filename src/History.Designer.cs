@@ -1270,84 +1270,84 @@ namespace Torvono
             this.record_gluco_avg.DefaultCellStyle = dataGridViewCellStyle2;
             this.record_gluco_avg.HeaderText = "Avg BG";
             this.record_gluco_avg.Name = "record_gluco_avg";
-            this.record_gluco_avg.Width = 80;
+            this.record_gluco_avg.Width = 75;
             // 
             // record_gluco_close
             // 
             this.record_gluco_close.DefaultCellStyle = dataGridViewCellStyle2;
             this.record_gluco_close.HeaderText = "Std BG";
             this.record_gluco_close.Name = "record_gluco_close";
-            this.record_gluco_close.Width = 80;
+            this.record_gluco_close.Width = 75;
             // 
             // record_gluco_low
             // 
             this.record_gluco_low.DefaultCellStyle = dataGridViewCellStyle2;
             this.record_gluco_low.HeaderText = "Min BG";
             this.record_gluco_low.Name = "record_gluco_low";
-            this.record_gluco_low.Width = 80;
+            this.record_gluco_low.Width = 75;
             // 
             // record_gluco_high
             // 
             this.record_gluco_high.DefaultCellStyle = dataGridViewCellStyle2;
             this.record_gluco_high.HeaderText = "Max BG";
             this.record_gluco_high.Name = "record_gluco_high";
-            this.record_gluco_high.Width = 80;
+            this.record_gluco_high.Width = 75;
             // 
             // record_gluco_cnt
             // 
             this.record_gluco_cnt.DefaultCellStyle = dataGridViewCellStyle2;
             this.record_gluco_cnt.HeaderText = "Reading";
             this.record_gluco_cnt.Name = "record_gluco_cnt";
-            this.record_gluco_cnt.Width = 80;
+            this.record_gluco_cnt.Width = 75;
             // 
             // record_gluco_control
             // 
             this.record_gluco_control.DefaultCellStyle = dataGridViewCellStyle2;
             this.record_gluco_control.HeaderText = "Normal BG";
             this.record_gluco_control.Name = "record_gluco_control";
-            this.record_gluco_control.Width = 80;
+            this.record_gluco_control.Width = 75;
             // 
             // record_insulin_total
             // 
             this.record_insulin_total.DefaultCellStyle = dataGridViewCellStyle2;
             this.record_insulin_total.HeaderText = "TDD";
             this.record_insulin_total.Name = "record_insulin_total";
-            this.record_insulin_total.Width = 80;
+            this.record_insulin_total.Width = 75;
             // 
             // record_insulin_bolus
             // 
             this.record_insulin_bolus.DefaultCellStyle = dataGridViewCellStyle2;
             this.record_insulin_bolus.HeaderText = "Bolus";
             this.record_insulin_bolus.Name = "record_insulin_bolus";
-            this.record_insulin_bolus.Width = 80;
+            this.record_insulin_bolus.Width = 75;
             // 
             // record_insulin_bolus_cnt
             // 
             this.record_insulin_bolus_cnt.DefaultCellStyle = dataGridViewCellStyle2;
             this.record_insulin_bolus_cnt.HeaderText = "Bolus Calculation";
             this.record_insulin_bolus_cnt.Name = "record_insulin_bolus_cnt";
-            this.record_insulin_bolus_cnt.Width = 80;
+            this.record_insulin_bolus_cnt.Width = 75;
             // 
             // record_insulin_basal
             // 
             this.record_insulin_basal.DefaultCellStyle = dataGridViewCellStyle2;
             this.record_insulin_basal.HeaderText = "Basal(u)";
             this.record_insulin_basal.Name = "record_insulin_basal";
-            this.record_insulin_basal.Width = 80;
+            this.record_insulin_basal.Width = 75;
             // 
             // record_carbo_total
             // 
             this.record_carbo_total.DefaultCellStyle = dataGridViewCellStyle2;
             this.record_carbo_total.HeaderText = "Carbo(g)";
             this.record_carbo_total.Name = "record_carbo_total";
-            this.record_carbo_total.Width = 80;
+            this.record_carbo_total.Width = 75;
             // 
             // record_carbo_cnt
             // 
             this.record_carbo_cnt.DefaultCellStyle = dataGridViewCellStyle2;
             this.record_carbo_cnt.HeaderText = "Carbo Counting";
             this.record_carbo_cnt.Name = "record_carbo_cnt";
-            this.record_carbo_cnt.Width = 80;
+            this.record_carbo_cnt.Width = 75;
             // 
             // onDateDataGridViewTextBoxColumn7
             // 
