@@ -18,6 +18,7 @@ namespace Torvono
             this.components = new System.ComponentModel.Container();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.mnuNew = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuHistory = new System.Windows.Forms.ToolStripMenuItem();
             this.dataGridViewPatient = new System.Windows.Forms.DataGridView();
             this.userNameDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.deviceNoDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -35,7 +36,8 @@ namespace Torvono
             // 
             this.menuStrip1.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnuNew});
+            this.mnuNew,
+            this.mnuHistory});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1024, 24);
@@ -48,6 +50,13 @@ namespace Torvono
             this.mnuNew.Size = new System.Drawing.Size(95, 20);
             this.mnuNew.Text = "New Patient";
             this.mnuNew.Click += new System.EventHandler(this.mnuNew_Click);
+            // 
+            // mnuHistory
+            // 
+            this.mnuHistory.Name = "mnuHistory";
+            this.mnuHistory.Size = new System.Drawing.Size(62, 20);
+            this.mnuHistory.Text = "History";
+            this.mnuHistory.Click += new System.EventHandler(this.mnuHistory_Click);
             // 
             // dataGridViewPatient
             // 
@@ -138,6 +147,7 @@ namespace Torvono
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem mnuNew;
+        private System.Windows.Forms.ToolStripMenuItem mnuHistory;
         private System.Windows.Forms.DataGridView dataGridViewPatient;
         private System.Windows.Forms.DataGridViewTextBoxColumn userNameDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn deviceNoDataGridViewTextBoxColumn;

@@ -30,6 +30,7 @@ namespace Torvono
         private void TorvonoMain_Load(object sender, EventArgs e)
         {
             mnuNew.Text = Properties.Settings.Default.mnuNew;
+            mnuHistory.Text = Properties.Settings.Default.mnuHistory;
             userNameDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmUserName;
             deviceNoDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmSerialNo;
             devicePortDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmPort;
@@ -46,6 +47,20 @@ namespace Torvono
                 // The new patient becomes the selected one.
                 bindingSourcePatient.MoveLast();
             }
+        }
+
+        // History for the selected patient, on the range the last History window left behind.
+        private void mnuHistory_Click(object sender, EventArgs e)
+        {
+            History frm = new History(PatientID, DeviceNo, UserName);
+            frm.MdiParent = this;
+            if (dtStart != DateTime.MinValue)
+            {
+                // To first: a change to From reloads the data.
+                frm.dateTimePickerTo.Value = dtEnd;
+                frm.dateTimePickerFrom.Value = dtStart;
+            }
+            frm.Show();
         }
     }
 }

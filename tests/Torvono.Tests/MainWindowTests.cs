@@ -14,7 +14,7 @@ namespace Torvono.Tests
             {
                 Assert.True(main.IsMdiContainer);
                 var items = main.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text).ToArray();
-                Assert.Equal(new[] { Properties.Settings.Default.mnuNew }, items);
+                Assert.Equal(new[] { Properties.Settings.Default.mnuNew, Properties.Settings.Default.mnuHistory }, items);
             }
         }
 
