@@ -30,7 +30,10 @@ namespace Torvono
         private void TorvonoMain_Load(object sender, EventArgs e)
         {
             mnuNew.Text = Properties.Settings.Default.mnuNew;
+            mnuSyncwithPump.Text = Properties.Settings.Default.frmSyncwithPump;
             mnuHistory.Text = Properties.Settings.Default.mnuHistory;
+            mnuPumpStatus.Text = Properties.Settings.Default.mnuPumpStatus;
+            mnuBloodGlucose.Text = Properties.Settings.Default.frmBloodGlucose;
             userNameDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmUserName;
             deviceNoDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmSerialNo;
             devicePortDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmPort;
@@ -61,6 +64,65 @@ namespace Torvono
                 frm.dateTimePickerFrom.Value = dtStart;
             }
             frm.Show();
+        }
+
+        private void mnuSyncwithPump_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Serial.SerialEngine opened = OpenEngine();
+                new SyncPump(pump, opened, PatientID, DeviceNo).ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void mnuPumpStatus_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Serial.SerialEngine opened = OpenEngine();
+                new PumpStatus(pump, opened).ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void mnuBloodGlucose_Click(object sender, EventArgs e)
+        {
+            BloodGlocose frm = new BloodGlocose(PatientID, DeviceNo, UserName);
+            frm.MdiParent = this;
+            // The range a previous window left behind.
+            if (dtStart != DateTime.MinValue)
+            {
+                frm.dateTimePickerFrom.Value = dtStart;
+                frm.dateTimePickerTo.Value = dtEnd;
+            }
+            frm.Show();
+        }
+
+        private Record.InsulinPump pump;
+        private Serial.SerialEngine engine;
+        private string enginePatient;
+
+        // The selected patient's engine, opened where it is not open; another patient or port gets a new pump and engine.
+        internal Serial.SerialEngine OpenEngine()
+        {
+            if (engine == null || enginePatient != PatientID + DevicePort)
+            {
+                if (engine != null)
+                    engine.Close();
+                enginePatient = PatientID + DevicePort;
+                pump = new Record.InsulinPump();
+                engine = new Serial.SerialEngine(DevicePort);
+            }
+            if (!engine.isOpen())
+                engine.Open();
+            return engine;
         }
     }
 }
