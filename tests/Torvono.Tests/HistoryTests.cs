@@ -17,9 +17,12 @@ namespace Torvono.Tests
         static readonly DateTime Day = new DateTime(2024, 3, 5);
         static readonly Properties.Settings S = Properties.Settings.Default;
 
-        // A new patient with one day of records, selected in the main window, whose last range is that day; History from the menu.
+        // In mg/dL with the 70 to 160 normal range: a new patient with one day of records, selected in the main window, whose last range is that day; History from the menu.
         static History Open(TorvonoMain main, string deviceNo)
         {
+            S.glucoseUnit = 0;
+            S.glucoseNormalLow = 70;
+            S.glucoseNormalHigh = 160;
             new PatientsTableAdapter().Insert("P-" + deviceNo, deviceNo, "/tmp/none");
             main.Show();
             var grid = (DataGridView)main.Controls.Find("dataGridViewPatient", true)[0];
