@@ -19,6 +19,7 @@ namespace Torvono
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.mnuNew = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSyncwithPump = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuHistory = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPumpStatus = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuBloodGlucose = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuUpload = new System.Windows.Forms.ToolStripMenuItem();
@@ -41,6 +42,7 @@ namespace Torvono
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuNew,
             this.mnuSyncwithPump,
+            this.mnuHistory,
             this.mnuPumpStatus,
             this.mnuBloodGlucose,
             this.mnuUpload});
@@ -77,6 +79,13 @@ namespace Torvono
             this.mnuBloodGlucose.Size = new System.Drawing.Size(100, 20);
             this.mnuBloodGlucose.Text = "Blood Glucose";
             this.mnuBloodGlucose.Click += new System.EventHandler(this.mnuBloodGlucose_Click);
+            // 
+            // mnuHistory
+            // 
+            this.mnuHistory.Name = "mnuHistory";
+            this.mnuHistory.Size = new System.Drawing.Size(62, 20);
+            this.mnuHistory.Text = "History";
+            this.mnuHistory.Click += new System.EventHandler(this.mnuHistory_Click);
             // 
             // mnuUpload
             // 
@@ -175,6 +184,7 @@ namespace Torvono
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem mnuNew;
         private System.Windows.Forms.ToolStripMenuItem mnuSyncwithPump;
+        private System.Windows.Forms.ToolStripMenuItem mnuHistory;
         private System.Windows.Forms.ToolStripMenuItem mnuPumpStatus;
         private System.Windows.Forms.ToolStripMenuItem mnuBloodGlucose;
         private System.Windows.Forms.ToolStripMenuItem mnuUpload;
