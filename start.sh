@@ -9,7 +9,7 @@ $([ "$(id -u)" = 0 ] || echo sudo) sh stubs/upload-service/mariadb.sh
 pids=""
 trap 'kill $pids 2>/dev/null' EXIT
 if [ -z "${DISPLAY:-}" ]; then
-    Xvfb :$((100 + $$ % 400)) -screen 0 1280x1024x24 >/dev/null 2>&1 &
+    Xvfb :$((100 + $$ % 400)) -screen 0 1600x1000x24 >/dev/null 2>&1 &
     pids="$pids $!"
     export DISPLAY=:$((100 + $$ % 400))
     sleep 1

@@ -48,7 +48,7 @@ namespace Torvono
             this.mnuUpload});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
-            this.menuStrip1.Size = new System.Drawing.Size(1024, 24);
+            this.menuStrip1.Size = new System.Drawing.Size(1400, 24);
             this.menuStrip1.TabIndex = 0;
             this.menuStrip1.Text = "menuStrip1";
             // 
@@ -116,7 +116,7 @@ namespace Torvono
             this.dataGridViewPatient.RowHeadersVisible = false;
             this.dataGridViewPatient.RowTemplate.Height = 23;
             this.dataGridViewPatient.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridViewPatient.Size = new System.Drawing.Size(360, 744);
+            this.dataGridViewPatient.Size = new System.Drawing.Size(360, 776);
             this.dataGridViewPatient.TabIndex = 1;
             // 
             // userNameDataGridViewTextBoxColumn
@@ -162,7 +162,7 @@ namespace Torvono
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1024, 768);
+            this.ClientSize = new System.Drawing.Size(1400, 800);
             this.Controls.Add(this.dataGridViewPatient);
             this.Controls.Add(this.menuStrip1);
             this.IsMdiContainer = true;
