@@ -19,10 +19,12 @@ namespace Torvono
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.mnuNew = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSyncwithPump = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuHistory = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPumpStatus = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuBloodGlucose = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuBasalSetting = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuDoctorMode = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuUpload = new System.Windows.Forms.ToolStripMenuItem();
             this.dataGridViewPatient = new System.Windows.Forms.DataGridView();
             this.userNameDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.deviceNoDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -42,13 +44,15 @@ namespace Torvono
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuNew,
             this.mnuSyncwithPump,
+            this.mnuHistory,
             this.mnuPumpStatus,
             this.mnuBloodGlucose,
             this.mnuBasalSetting,
-            this.mnuDoctorMode});
+            this.mnuDoctorMode,
+            this.mnuUpload});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
-            this.menuStrip1.Size = new System.Drawing.Size(1024, 24);
+            this.menuStrip1.Size = new System.Drawing.Size(1400, 24);
             this.menuStrip1.TabIndex = 0;
             this.menuStrip1.Text = "menuStrip1";
             // 
@@ -93,6 +97,19 @@ namespace Torvono
             this.mnuDoctorMode.Size = new System.Drawing.Size(100, 20);
             this.mnuDoctorMode.Text = "Doctor Mode";
             this.mnuDoctorMode.Click += new System.EventHandler(this.mnuDoctorMode_Click);
+            // mnuHistory
+            // 
+            this.mnuHistory.Name = "mnuHistory";
+            this.mnuHistory.Size = new System.Drawing.Size(62, 20);
+            this.mnuHistory.Text = "History";
+            this.mnuHistory.Click += new System.EventHandler(this.mnuHistory_Click);
+            // 
+            // mnuUpload
+            // 
+            this.mnuUpload.Name = "mnuUpload";
+            this.mnuUpload.Size = new System.Drawing.Size(60, 20);
+            this.mnuUpload.Text = "Upload";
+            this.mnuUpload.Click += new System.EventHandler(this.mnuUpload_Click);
             // 
             // dataGridViewPatient
             // 
@@ -116,7 +133,7 @@ namespace Torvono
             this.dataGridViewPatient.RowHeadersVisible = false;
             this.dataGridViewPatient.RowTemplate.Height = 23;
             this.dataGridViewPatient.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridViewPatient.Size = new System.Drawing.Size(360, 744);
+            this.dataGridViewPatient.Size = new System.Drawing.Size(360, 776);
             this.dataGridViewPatient.TabIndex = 1;
             // 
             // userNameDataGridViewTextBoxColumn
@@ -162,7 +179,7 @@ namespace Torvono
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1024, 768);
+            this.ClientSize = new System.Drawing.Size(1400, 800);
             this.Controls.Add(this.dataGridViewPatient);
             this.Controls.Add(this.menuStrip1);
             this.IsMdiContainer = true;
@@ -184,10 +201,12 @@ namespace Torvono
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem mnuNew;
         private System.Windows.Forms.ToolStripMenuItem mnuSyncwithPump;
+        private System.Windows.Forms.ToolStripMenuItem mnuHistory;
         private System.Windows.Forms.ToolStripMenuItem mnuPumpStatus;
         private System.Windows.Forms.ToolStripMenuItem mnuBloodGlucose;
         private System.Windows.Forms.ToolStripMenuItem mnuBasalSetting;
         private System.Windows.Forms.ToolStripMenuItem mnuDoctorMode;
+        private System.Windows.Forms.ToolStripMenuItem mnuUpload;
         private System.Windows.Forms.DataGridView dataGridViewPatient;
         private System.Windows.Forms.DataGridViewTextBoxColumn userNameDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn deviceNoDataGridViewTextBoxColumn;

@@ -31,10 +31,12 @@ namespace Torvono
         {
             mnuNew.Text = Properties.Settings.Default.mnuNew;
             mnuSyncwithPump.Text = Properties.Settings.Default.frmSyncwithPump;
+            mnuHistory.Text = Properties.Settings.Default.mnuHistory;
             mnuPumpStatus.Text = Properties.Settings.Default.mnuPumpStatus;
             mnuBloodGlucose.Text = Properties.Settings.Default.frmBloodGlucose;
             mnuBasalSetting.Text = Properties.Settings.Default.mnuBasalSetting;
             mnuDoctorMode.Text = Properties.Settings.Default.mnuDoctorMode;
+            mnuUpload.Text = Properties.Settings.Default.mnuUpload;
             userNameDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmUserName;
             deviceNoDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmSerialNo;
             devicePortDataGridViewTextBoxColumn.HeaderText = Properties.Settings.Default.frmPort;
@@ -51,6 +53,20 @@ namespace Torvono
                 // The new patient becomes the selected one.
                 bindingSourcePatient.MoveLast();
             }
+        }
+
+        // History for the selected patient, on the range the last History window left behind.
+        private void mnuHistory_Click(object sender, EventArgs e)
+        {
+            History frm = new History(PatientID, DeviceNo, UserName);
+            frm.MdiParent = this;
+            if (dtStart != DateTime.MinValue)
+            {
+                // To first: a change to From reloads the data.
+                frm.dateTimePickerTo.Value = dtEnd;
+                frm.dateTimePickerFrom.Value = dtStart;
+            }
+            frm.Show();
         }
 
         private void mnuSyncwithPump_Click(object sender, EventArgs e)
@@ -116,6 +132,11 @@ namespace Torvono
                 frm.dateTimePickerTo.Value = dtEnd;
             }
             frm.Show();
+        }
+
+        private void mnuUpload_Click(object sender, EventArgs e)
+        {
+            new DataUpload().ShowDialog(this);
         }
 
         private Record.InsulinPump pump;
