@@ -71,54 +71,22 @@ namespace Torvono
 
         private void mnuSyncwithPump_Click(object sender, EventArgs e)
         {
-            try
-            {
-                Serial.SerialEngine opened = OpenEngine();
-                new SyncPump(pump, opened, PatientID, DeviceNo).ShowDialog(this);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
+            ShowPumpWindow(() => new SyncPump(pump, engine, PatientID, DeviceNo));
         }
 
         private void mnuPumpStatus_Click(object sender, EventArgs e)
         {
-            try
-            {
-                Serial.SerialEngine opened = OpenEngine();
-                new PumpStatus(pump, opened).ShowDialog(this);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
+            ShowPumpWindow(() => new PumpStatus(pump, engine));
         }
 
         private void mnuBasalSetting_Click(object sender, EventArgs e)
         {
-            try
-            {
-                Serial.SerialEngine opened = OpenEngine();
-                new SettingBasalProfile(pump, opened).ShowDialog(this);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
+            ShowPumpWindow(() => new SettingBasalProfile(pump, engine));
         }
 
         private void mnuDoctorMode_Click(object sender, EventArgs e)
         {
-            try
-            {
-                Serial.SerialEngine opened = OpenEngine();
-                new SettingDoctor(pump, opened).ShowDialog(this);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
+            ShowPumpWindow(() => new SettingDoctor(pump, engine));
         }
 
         private void mnuBloodGlucose_Click(object sender, EventArgs e)
@@ -142,6 +110,20 @@ namespace Torvono
         private Record.InsulinPump pump;
         private Serial.SerialEngine engine;
         private string enginePatient;
+
+        // Opens a pump window on the selected patient's opened engine; an error reaching the pump is shown instead.
+        private void ShowPumpWindow(Func<Form> window)
+        {
+            try
+            {
+                OpenEngine();
+                window().ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
 
         // The selected patient's engine, opened where it is not open; another patient or port gets a new pump and engine.
         internal Serial.SerialEngine OpenEngine()
