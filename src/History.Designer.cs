@@ -1224,7 +1224,7 @@ namespace Torvono
             // 
             this.basalDataGridViewTextBoxColumn.DataPropertyName = "basal";
             this.basalDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle2;
-            this.basalDataGridViewTextBoxColumn.HeaderText = "Basal(u/h)";
+            this.basalDataGridViewTextBoxColumn.HeaderText = "Basal(u)";
             this.basalDataGridViewTextBoxColumn.Name = "basalDataGridViewTextBoxColumn";
             this.basalDataGridViewTextBoxColumn.Width = 100;
             // 

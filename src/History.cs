@@ -128,7 +128,7 @@ namespace Torvono
             dataGridViewCarbo.Columns[1].HeaderText = Torvono.Properties.Settings.Default.frmCarbo + "(g)";
 
             dataGridView3.Columns[0].HeaderText = Torvono.Properties.Settings.Default.frmDate;
-            dataGridView3.Columns[1].HeaderText = Torvono.Properties.Settings.Default.frmBasal + "(u/h)";
+            dataGridView3.Columns[1].HeaderText = Torvono.Properties.Settings.Default.frmBasal + "(u)";
             dataGridView3.Columns[2].HeaderText = Torvono.Properties.Settings.Default.frmBolus + "(u)";
             dataGridView3.Columns[3].HeaderText = Torvono.Properties.Settings.Default.frmTotal;
 

@@ -55,14 +55,14 @@ namespace Torvono
             labelDate.Text = DateTime.Now.ToString();
             
             
-            int curHour = DateTime.Now.Hour;
+            int curHour = engine.status48BasalEnable == 1 ? DateTime.Now.Hour * 2 + DateTime.Now.Minute / 30 : DateTime.Now.Hour;
 
             //TBR  Status Check
             dispBasal = "";
             if (pump.tbStatus == 1)
             {
-                // The basal table is indexed by profile and hour, and tbRatio is a percent. For
-                // example, 0.80 u/h at 150 gives 1.20 u/h.
+                // The basal table is indexed by profile and slot (the hour, or the half-hour with 48
+                // slots), and tbRatio is a percent. For example, 0.80 u/h at 150 gives 1.20 u/h.
                 double realdispTemp = ((double)pump.basal[pump.basalIndex, curHour] * ((float)pump.tbRatio / 100));
                 dispBasal = string.Format("{0:##0.#0}", realdispTemp) + " u/h (";
                 dispBasal += pump.tbRatio.ToString();

@@ -1940,7 +1940,8 @@ namespace Torvono
         #region subFunction
         /// <summary>
         /// Fills all four charts from pump.basal, with one point and label per slot, and sets each
-        /// Y axis from 0 up to that profile's largest rate. The title total counts profile #1 only.
+        /// Y axis from 0 up to that profile's largest rate. The title names the active profile with
+        /// its daily total.
         /// </summary>
         private void DrawChart()
         {
@@ -2004,8 +2005,8 @@ namespace Torvono
                         chart4.Data.Labels[i] = hour.ToString() + ":00";
                     }
                     chart4.Data.Y[i] = (double)pump.basal[3, i];
-                    // Only profile #1 is added up, matching the "#1" in the title.
-                    sum += (double)pump.basal[0, i];
+                    // The active profile is added up; a half-hour slot gives half its rate.
+                    sum += (double)pump.basal[pump.basalIndex, i] / 2;
                     if (maxS < (double)pump.basal[0, i])
                         maxS = (double)pump.basal[0, i];
                     if (maxM < (double)pump.basal[1, i])
@@ -2034,7 +2035,7 @@ namespace Torvono
                     // Profile #4
                     chart4.Data.Labels[i] = i.ToString() + ":00";
                     chart4.Data.Y[i] = (double)pump.basal[3, i];
-                    sum += (double)pump.basal[0, i];
+                    sum += (double)pump.basal[pump.basalIndex, i];
                     if (maxS < (double)pump.basal[0, i])
                         maxS = (double)pump.basal[0, i];
                     if (maxM < (double)pump.basal[1, i])
@@ -2053,9 +2054,7 @@ namespace Torvono
             chart3.AxisY.Min = 0;
             chart4.AxisY.Max = maxN;
             chart4.AxisY.Min = 0;
-            // Written this way because SettingBasal_Load opens on the pump's active profile, yet
-            // the title always reports #1 here.
-            this.toolStripLabelTitle.Text = Properties.Settings.Default.frmSettingBasal + " : #1    " + String.Format("{0:##0.#0}", sum) + "u";
+            this.toolStripLabelTitle.Text = Properties.Settings.Default.frmSettingBasal + " : #" + (pump.basalIndex + 1) + "    " + String.Format("{0:##0.#0}", sum) + "u";
         }
         private void toolStripButtonClose_Click(object sender, EventArgs e)
         {
@@ -2866,7 +2865,7 @@ namespace Torvono
             if (engine.status48BasalEnable == 1)
             {
                 for (int i = 0; i < 48; i++)
-                    sum += (double)pump.basal[0, i];
+                    sum += (double)pump.basal[0, i] / 2;
             }
             else
             {
@@ -2885,7 +2884,7 @@ namespace Torvono
             if (engine.status48BasalEnable == 1)
             {
                 for (int i = 0; i < 48; i++)
-                    sum += (double)pump.basal[1, i];
+                    sum += (double)pump.basal[1, i] / 2;
             }
             else
             {
@@ -2904,7 +2903,7 @@ namespace Torvono
             if (engine.status48BasalEnable == 1)
             {
                 for (int i = 0; i < 48; i++)
-                    sum += (double)pump.basal[2, i];
+                    sum += (double)pump.basal[2, i] / 2;
             }
             else
             {
@@ -2923,7 +2922,7 @@ namespace Torvono
             if (engine.status48BasalEnable == 1)
             {
                 for (int i = 0; i < 48; i++)
-                    sum += (double)pump.basal[3, i];
+                    sum += (double)pump.basal[3, i] / 2;
             }
             else
             {
@@ -2952,12 +2951,12 @@ namespace Torvono
                 // row from it.
                 setComboBoxIndex();
                 double sum = 0;
-                // The daily total adds one value per slot. In half-hour mode each slot value is
-                // added once, the same way as in hourly mode.
+                // The daily total adds each slot's rate for its length: half of it for a
+                // half-hour slot.
                 if (engine.status48BasalEnable == 1)
                 {
                     for (int j = 0; j < 48; j++)
-                        sum += (double)pump.basal[i, j];
+                        sum += (double)pump.basal[i, j] / 2;
                 }
                 else
                 {
@@ -3281,7 +3280,8 @@ namespace Torvono
                     chart4.AxisY.Max = maxN;
                     break;
             }
-            toolStripLabelTitle.Text = Properties.Settings.Default.frmSettingBasal + " : #" + currentIndex + "    " + String.Format("{0:##0.#0}", sum) + "u";
+            // A half-hour slot runs for half an hour, so 48 slots give half the sum of their rates.
+            toolStripLabelTitle.Text = Properties.Settings.Default.frmSettingBasal + " : #" + currentIndex + "    " + String.Format("{0:##0.#0}", sum * 24 / limit) + "u";
             toolStripLabelTitle.Invalidate();
         }
         #endregion

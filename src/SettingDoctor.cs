@@ -830,7 +830,6 @@ namespace Torvono
             this.numericUpDownGlucoseAlarm.Name = "numericUpDownGlucoseAlarm";
             this.numericUpDownGlucoseAlarm.Size = new System.Drawing.Size(64, 23);
             this.numericUpDownGlucoseAlarm.TabIndex = 6;
-            this.numericUpDownGlucoseAlarm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblBolusBlock
             // 
@@ -857,7 +856,6 @@ namespace Torvono
             this.numericUpDownBolusBlock.Name = "numericUpDownBolusBlock";
             this.numericUpDownBolusBlock.Size = new System.Drawing.Size(64, 23);
             this.numericUpDownBolusBlock.TabIndex = 4;
-            this.numericUpDownBolusBlock.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // checkBoxBolusPreset
             // 
@@ -951,7 +949,6 @@ namespace Torvono
             this.numericUpDownMaxBasal.Name = "numericUpDownMaxBasal";
             this.numericUpDownMaxBasal.Size = new System.Drawing.Size(63, 23);
             this.numericUpDownMaxBasal.TabIndex = 8;
-            this.numericUpDownMaxBasal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblBolus
             // 
@@ -973,7 +970,6 @@ namespace Torvono
             this.numericUpDownMaxBolus.Name = "numericUpDownMaxBolus";
             this.numericUpDownMaxBolus.Size = new System.Drawing.Size(63, 23);
             this.numericUpDownMaxBolus.TabIndex = 6;
-            this.numericUpDownMaxBolus.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownMaxBolus.ValueChanged += new System.EventHandler(this.numericUpDownMaxBolus_ValueChanged);
             // 
             // lblDailyTotalTDD
@@ -996,7 +992,6 @@ namespace Torvono
             this.numericUpDownMaxDaily.Name = "numericUpDownMaxDaily";
             this.numericUpDownMaxDaily.Size = new System.Drawing.Size(63, 23);
             this.numericUpDownMaxDaily.TabIndex = 4;
-            this.numericUpDownMaxDaily.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // tabPage3
             // 
@@ -1141,7 +1136,6 @@ namespace Torvono
             this.numericUpDownCFNight.Name = "numericUpDownCFNight";
             this.numericUpDownCFNight.Size = new System.Drawing.Size(63, 23);
             this.numericUpDownCFNight.TabIndex = 45;
-            this.numericUpDownCFNight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // numericUpDownCIRNight
             // 
@@ -1155,7 +1149,6 @@ namespace Torvono
             this.numericUpDownCIRNight.Name = "numericUpDownCIRNight";
             this.numericUpDownCIRNight.Size = new System.Drawing.Size(63, 23);
             this.numericUpDownCIRNight.TabIndex = 43;
-            this.numericUpDownCIRNight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblEvening
             // 
@@ -1179,7 +1172,6 @@ namespace Torvono
             this.numericUpDownCFEvening.Name = "numericUpDownCFEvening";
             this.numericUpDownCFEvening.Size = new System.Drawing.Size(63, 23);
             this.numericUpDownCFEvening.TabIndex = 40;
-            this.numericUpDownCFEvening.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // numericUpDownCIREvening
             // 
@@ -1193,7 +1185,6 @@ namespace Torvono
             this.numericUpDownCIREvening.Name = "numericUpDownCIREvening";
             this.numericUpDownCIREvening.Size = new System.Drawing.Size(63, 23);
             this.numericUpDownCIREvening.TabIndex = 38;
-            this.numericUpDownCIREvening.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblAfternoon
             // 
@@ -1217,7 +1208,6 @@ namespace Torvono
             this.numericUpDownCFAfternoon.Name = "numericUpDownCFAfternoon";
             this.numericUpDownCFAfternoon.Size = new System.Drawing.Size(63, 23);
             this.numericUpDownCFAfternoon.TabIndex = 35;
-            this.numericUpDownCFAfternoon.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // numericUpDownCIRAfternoon
             // 
@@ -1231,7 +1221,6 @@ namespace Torvono
             this.numericUpDownCIRAfternoon.Name = "numericUpDownCIRAfternoon";
             this.numericUpDownCIRAfternoon.Size = new System.Drawing.Size(63, 23);
             this.numericUpDownCIRAfternoon.TabIndex = 33;
-            this.numericUpDownCIRAfternoon.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblMorningTime
             // 
@@ -1266,7 +1255,6 @@ namespace Torvono
             this.numericUpDownTG.Name = "numericUpDownTG";
             this.numericUpDownTG.Size = new System.Drawing.Size(63, 23);
             this.numericUpDownTG.TabIndex = 17;
-            this.numericUpDownTG.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // label10
             // 
@@ -1305,7 +1293,6 @@ namespace Torvono
             this.numericUpDownAI.Name = "numericUpDownAI";
             this.numericUpDownAI.Size = new System.Drawing.Size(63, 23);
             this.numericUpDownAI.TabIndex = 13;
-            this.numericUpDownAI.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblActiveInsulinDecrementRatio
             // 
@@ -1337,7 +1324,6 @@ namespace Torvono
             this.numericUpDownAIDR.Name = "numericUpDownAIDR";
             this.numericUpDownAIDR.Size = new System.Drawing.Size(63, 23);
             this.numericUpDownAIDR.TabIndex = 8;
-            this.numericUpDownAIDR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownAIDR.Value = new decimal(new int[] {
             5,
             0,
@@ -1365,7 +1351,6 @@ namespace Torvono
             this.numericUpDownCFMorning.Name = "numericUpDownCFMorning";
             this.numericUpDownCFMorning.Size = new System.Drawing.Size(63, 23);
             this.numericUpDownCFMorning.TabIndex = 6;
-            this.numericUpDownCFMorning.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblCIR
             // 
@@ -1388,7 +1373,6 @@ namespace Torvono
             this.numericUpDownCIRMorning.Name = "numericUpDownCIRMorning";
             this.numericUpDownCIRMorning.Size = new System.Drawing.Size(63, 23);
             this.numericUpDownCIRMorning.TabIndex = 4;
-            this.numericUpDownCIRMorning.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // SettingDoctor
             // 

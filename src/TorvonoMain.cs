@@ -45,13 +45,15 @@ namespace Torvono
 
         private void mnuNew_Click(object sender, EventArgs e)
         {
-            NewPatient dlg = new NewPatient();
-            if (dlg.ShowDialog(this) == DialogResult.OK)
+            using (NewPatient dlg = new NewPatient())
             {
-                patientsTableAdapter.Insert(dlg.UserName, dlg.DeviceNo, dlg.DevicePort);
-                patientsTableAdapter.Fill(torvonoDataSet.Patients);
-                // The new patient becomes the selected one.
-                bindingSourcePatient.MoveLast();
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    patientsTableAdapter.Insert(dlg.UserName, dlg.DeviceNo, dlg.DevicePort);
+                    patientsTableAdapter.Fill(torvonoDataSet.Patients);
+                    // The new patient becomes the selected one.
+                    bindingSourcePatient.MoveLast();
+                }
             }
         }
 
@@ -76,7 +78,7 @@ namespace Torvono
 
         private void mnuPumpStatus_Click(object sender, EventArgs e)
         {
-            ShowPumpWindow(() => new PumpStatus(pump, engine));
+            ShowPumpWindow(() => new PumpStatus(pump, engine), true);
         }
 
         private void mnuBasalSetting_Click(object sender, EventArgs e)
@@ -86,7 +88,7 @@ namespace Torvono
 
         private void mnuDoctorMode_Click(object sender, EventArgs e)
         {
-            ShowPumpWindow(() => new SettingDoctor(pump, engine));
+            ShowPumpWindow(() => new SettingDoctor(pump, engine), true);
         }
 
         private void mnuBloodGlucose_Click(object sender, EventArgs e)
@@ -104,20 +106,25 @@ namespace Torvono
 
         private void mnuUpload_Click(object sender, EventArgs e)
         {
-            new DataUpload().ShowDialog(this);
+            using (DataUpload dlg = new DataUpload())
+                dlg.ShowDialog(this);
         }
 
         private Record.InsulinPump pump;
         private Serial.SerialEngine engine;
         private string enginePatient;
 
-        // Opens a pump window on the selected patient's opened engine; an error reaching the pump is shown instead.
-        private void ShowPumpWindow(Func<Form> window)
+        // Opens a pump window on the selected patient's opened engine, first reading the pump where the window
+        // needs a read record and nothing has read it yet; an error reaching the pump is shown instead.
+        private void ShowPumpWindow(Func<Form> window, bool read = false)
         {
             try
             {
                 OpenEngine();
-                window().ShowDialog(this);
+                if (read && pump.shippingSerialNo == "")
+                    pump.Sync(engine);
+                using (Form frm = window())
+                    frm.ShowDialog(this);
             }
             catch (Exception ex)
             {

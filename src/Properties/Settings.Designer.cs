@@ -19,15 +19,12 @@ namespace Torvono.Properties {
             }
         }
 
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("0000")]
         public string doctorPassword {
             get {
                 return ((string)(this["doctorPassword"]));
-            }
-            set {
-                this["doctorPassword"] = value;
             }
         }
 

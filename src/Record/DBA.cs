@@ -325,9 +325,7 @@ namespace Torvono.Record
                 {
                     HistoryRecord rc = (HistoryRecord)records[0];
                     String deviceNo = rc.getRecordDeiceNo();
-                    // Here onDown holds the download time, written below, not the record date. The
-                    // cutoff computed from record dates is compared against download times.
-                    sql = "DELETE FROM Bolus WHERE onDown >= @onDown and deviceno=@deviceNo";
+                    sql = "DELETE FROM Bolus WHERE onDate >= @onDown and deviceno=@deviceNo";
                     cmd = new SqlCeCommand(sql, conn, dbTrn);
                     cmd.Parameters.AddWithValue("@onDown", onDown);
                     cmd.Parameters.AddWithValue("@deviceNo", deviceNo ?? "");
@@ -415,7 +413,7 @@ namespace Torvono.Record
                 {
                     HistoryRecord rc = (HistoryRecord)records[0];
                     String deviceNo = rc.getRecordDeiceNo();
-                    sql = "DELETE FROM Daily WHERE onDown >= @onDown and deviceno=@deviceNo";
+                    sql = "DELETE FROM Daily WHERE onDate >= @onDown and deviceno=@deviceNo";
                     cmd = new SqlCeCommand(sql, conn, dbTrn);
                     cmd.Parameters.AddWithValue("@onDown", onDown);
                     cmd.Parameters.AddWithValue("@deviceNo", deviceNo ?? "");
@@ -506,7 +504,7 @@ namespace Torvono.Record
                 {
                     HistoryRecord rc = (HistoryRecord)records[0];
                     string deviceNo = rc.getRecordDeiceNo();
-                    sql = "DELETE FROM BloodGlucoses WHERE onDown >= @onDown and deviceno=@deviceNo";
+                    sql = "DELETE FROM BloodGlucoses WHERE onDate >= @onDown and deviceno=@deviceNo";
                     cmd = new SqlCeCommand(sql, conn, dbTrn);
                     cmd.Parameters.AddWithValue("@onDown", onDown);
                     cmd.Parameters.AddWithValue("@deviceNo", deviceNo ?? "");
@@ -591,7 +589,7 @@ namespace Torvono.Record
                 {
                     HistoryRecord rc = (HistoryRecord)records[0];
                     String deviceNo = rc.getRecordDeiceNo();
-                    sql = "DELETE FROM Carbohydrates WHERE onDown >= @onDown and deviceno=@deviceNo";
+                    sql = "DELETE FROM Carbohydrates WHERE onDate >= @onDown and deviceno=@deviceNo";
                     cmd = new SqlCeCommand(sql, conn, dbTrn);
                     cmd.Parameters.AddWithValue("@onDown", onDown);
                     cmd.Parameters.AddWithValue("@deviceNo", deviceNo ?? "");
@@ -673,7 +671,7 @@ namespace Torvono.Record
                 {
                     HistoryRecord rc = (HistoryRecord)records[0];
                     String deviceNo = rc.getRecordDeiceNo();
-                    sql = "DELETE FROM Refills WHERE onDown >= @onDown and deviceno=@deviceNo";
+                    sql = "DELETE FROM Refills WHERE onDate >= @onDown and deviceno=@deviceNo";
                     cmd = new SqlCeCommand(sql, conn, dbTrn);
                     cmd.Parameters.AddWithValue("@onDown", onDown);
                     cmd.Parameters.AddWithValue("@deviceNo", deviceNo ?? "");
@@ -755,7 +753,7 @@ namespace Torvono.Record
                 try
                 {
                     string deviceNo =((HistoryRecord)records[0]).getRecordDeiceNo();
-                    sql = "DELETE FROM BasalHour WHERE onDown >= @onDown and deviceno=@deviceNo";
+                    sql = "DELETE FROM BasalHour WHERE onDate >= @onDown and deviceno=@deviceNo";
                     cmd = new SqlCeCommand(sql, conn, dbTrn);
                     cmd.Parameters.AddWithValue("@onDown", onDown);
                     cmd.Parameters.AddWithValue("@deviceNo", deviceNo ?? "");
@@ -840,7 +838,7 @@ namespace Torvono.Record
                 {
                     HistoryRecord rc = (HistoryRecord)records[0];
                     String deviceNo = rc.getRecordDeiceNo();
-                    sql = "DELETE FROM Suspends WHERE onDown >= @onDown and deviceno=@deviceNo";
+                    sql = "DELETE FROM Suspends WHERE onDate >= @onDown and deviceno=@deviceNo";
                     cmd = new SqlCeCommand(sql, conn, dbTrn);
                     cmd.Parameters.AddWithValue("@onDown", onDown);
                     cmd.Parameters.AddWithValue("@deviceNo", deviceNo ?? "");
@@ -926,7 +924,7 @@ namespace Torvono.Record
                 {
                     HistoryRecord rc = (HistoryRecord)records[0];
                     String deviceNo = rc.getRecordDeiceNo();
-                    sql = "DELETE FROM TempBasal WHERE onDown >= @onDown and deviceno=@deviceNo";
+                    sql = "DELETE FROM TempBasal WHERE onDate >= @onDown and deviceno=@deviceNo";
                     cmd = new SqlCeCommand(sql, conn, dbTrn);
                     cmd.Parameters.AddWithValue("@onDown", onDown);
                     cmd.Parameters.AddWithValue("@deviceNo", deviceNo ?? "");
@@ -1009,7 +1007,7 @@ namespace Torvono.Record
                 {
                     HistoryRecord rc = (HistoryRecord)records[0];
                     String deviceNo = rc.getRecordDeiceNo();
-                    sql = "DELETE FROM Alarms WHERE onDown >= @onDown and deviceno=@deviceNo";
+                    sql = "DELETE FROM Alarms WHERE onDate >= @onDown and deviceno=@deviceNo";
                     cmd = new SqlCeCommand(sql, conn, dbTrn);
                     cmd.Parameters.AddWithValue("@onDown", onDown);
                     cmd.Parameters.AddWithValue("@deviceNo", deviceNo ?? "");

@@ -658,8 +658,8 @@ namespace Torvono.Serial
             SetParamInt(CRC);
 
             // Two 0x2E tail bytes follow the CRC. Read() uses them as the end-of-frame marker.
+            bufferW[5+messageLength] = 0x2E;
             bufferW[6+messageLength] = 0x2E;
-            bufferW[7+messageLength] = 0x2E;
             
             try
             {
@@ -825,7 +825,7 @@ namespace Torvono.Serial
                                     if (messageLength + 6 + (k * 59) == i)
                                         break;
                                 }
-                                if (i > messageLength + 6)
+                                if (i > messageLength + 6 + k * (status48BasalEnable == 1 ? 107 : 59))
                                 {
                                     throw new Exception("Length Error");
                                 }

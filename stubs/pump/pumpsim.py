@@ -29,9 +29,9 @@ def crc16(data):  # CRC-16/XMODEM, as the program's CRC class
     return c
 
 
-def frame(cmd, sub, payload, crc=True):
+def frame(cmd, sub, payload):
     body = bytes([0xF1, cmd, sub]) + bytes(payload)
-    c = crc16(body) if crc else 0
+    c = crc16(body)
     return b"\x7e\x7e" + bytes([len(body)]) + body + bytes([c >> 8, c & 255]) + b"\x2e\x2e"
 
 
@@ -76,8 +76,8 @@ class Pump:
             country = bytes(ord(c) - 65 for c in self.data.get("country", "KOR"))
             return frame(cmd, sub, self.serial + bytes([y - 2000, m, d]) + country)
         if key == "32/06":
-            # Four frames of one size; CRC 0 so no 2E 2E pair can end a later frame early.
-            return b"".join(frame(cmd, sub, bytes([p]) + u16s(self.basal[p][:self.slots]), False) for p in range(4))
+            # Four frames of one size, each with its own CRC.
+            return b"".join(frame(cmd, sub, bytes([p]) + u16s(self.basal[p][:self.slots])) for p in range(4))
         if key == "32/02":
             return frame(cmd, sub, u16s(self.basal[self.blocks["32/0C"][0]][:24]))
         if key == "02/04":
@@ -138,7 +138,7 @@ def main():
         except OSError:
             continue
         while True:
-            # Requests are cut by their length byte; CRC and tail are not checked.
+            # Requests are cut by their length byte; one without the 2E 2E tail is not answered.
             i = buf.find(b"\x7e\x7e")
             if i < 0:
                 buf = buf[-1:]
@@ -148,6 +148,9 @@ def main():
                 break
             req, buf = buf[:buf[2] + 7], buf[buf[2] + 7:]
             print("request %02X/%02X" % (req[4], req[5]), file=sys.stderr, flush=True)
+            if req[-2:] != b"\x2e\x2e":
+                print("bad tail:", req[-2:].hex(), file=sys.stderr, flush=True)
+                continue
             try:
                 out = pump.reply(req[4], req[5], req[6:req[2] + 3])
             except (IndexError, ValueError, TypeError) as e:

@@ -16,8 +16,9 @@ namespace Torvono.Tests
         public readonly string Port = Path.Combine(Path.GetTempPath(), "torvono-pump-" + Guid.NewGuid().ToString("N"));
         private readonly Process process;
 
-        public PumpSim(string json)
+        public PumpSim(string json, string port = null)
         {
+            Port = port ?? Port;
             File.WriteAllText(Port + ".json", json);
             string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/pump/pumpsim.py"));
             process = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" \"" + Port + "\" \"" + Port + ".json\" \"" + Port + ".state\"")

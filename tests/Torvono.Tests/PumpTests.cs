@@ -26,10 +26,14 @@ namespace Torvono.Tests
             return table.Rows.Cast<DataRow>().Select(r => string.Join(" ", columns.Select(c => Convert.ToString(r[c], CultureInfo.InvariantCulture)))).ToArray();
         }
 
+        static string Rates(int first, int rest) { return "[" + first + string.Concat(Enumerable.Repeat("," + rest, 47)) + "]"; }
+
         [Fact]
         public void SyncStoresEveryCategoryAsDecoded()
         {
-            using (var sim = new PumpSim(@"{""serial"": ""TV10000001"", ""blocks"": {""32/09"": ""0100""}, " + History + "}"))
+            // Profile #2's record ends in CRC E5 2E, so its last bytes are 2E 2E 2E.
+            string basal = @"""basal"": [" + Rates(80, 80) + "," + Rates(112, 100) + "," + Rates(80, 80) + "," + Rates(80, 80) + "], ";
+            using (var sim = new PumpSim(@"{""serial"": ""TV10000001"", ""blocks"": {""32/09"": ""0100""}, " + basal + History + "}"))
             using (var main = PumpSim.MainWindowFor("TV10000001", sim.Port))
             {
                 var boxes = PumpSim.Click(main, "mnuSyncwithPump");
@@ -52,6 +56,20 @@ namespace Torvono.Tests
         }
 
         [Fact]
+        public void LaterSyncKeepsRecordsThePumpNoLongerHolds()
+        {
+            // The first pump's records are two days older than the next one's, which is synced twice.
+            string port = null;
+            foreach (int ago in new[] { 3, 1, 1 })
+                using (var sim = new PumpSim(@"{""serial"": ""TV70000007"", " + History.Replace(@"""ago"": 1", @"""ago"": " + ago) + "}", port))
+                using (var main = PumpSim.MainWindowFor("TV70000007", port = sim.Port))
+                    Assert.Equal(new[] { Properties.Settings.Default.frmConnectMsg2 }, PumpSim.Click(main, "mnuSyncwithPump"));
+            var counts = new[] { "RawData", "Bolus", "Refills", "BloodGlucoses", "Carbohydrates", "Daily", "Suspends", "BasalHour", "TempBasal", "Alarms" }
+                .Select(t => PumpSim.Scalar("SELECT COUNT(*) FROM " + t + " WHERE deviceNo = @p0", "TV70000007"));
+            Assert.Equal(new object[] { 22L, 4L, 2L, 2L, 2L, 2L, 4L, 2L, 2L, 2L }, counts);
+        }
+
+        [Fact]
         public void PumpWithAnotherSerialNumberIsRefusedAndNothingIsWritten()
         {
             using (var sim = new PumpSim(@"{""serial"": ""TV20000002"", " + History + "}"))
@@ -65,24 +83,30 @@ namespace Torvono.Tests
         }
 
         [Fact]
-        public void PumpStatusShowsWhatThePumpReports()
+        public void PumpStatusOpenedFirstShowsWhatThePumpReports()
         {
-            // 7500 pulses today, 75000 left; a temporary basal of 150 % for 2 h, 1800 s in.
-            using (var sim = new PumpSim(@"{""serial"": ""TV30000003"", ""blocks"": {""02/0A"": ""00004c1d0009c4f8240100"", ""02/05"": ""019602080700""}}"))
+            // 7500 pulses today, 75000 left; a temporary basal of 150 % for 2 h, 1800 s in; profile #1's 48 slots all differ.
+            string rates = "[" + string.Join(",", Enumerable.Range(100, 48)) + "]";
+            using (var sim = new PumpSim(@"{""serial"": ""TV30000003"", ""basal"": [" + rates + "," + rates + "," + rates + "," + rates + @"], ""blocks"": {""02/0A"": ""00004c1d0009c4f8240100"", ""02/05"": ""019602080700""}}"))
             using (var main = PumpSim.MainWindowFor("TV30000003", sim.Port))
             {
-                string[] shown = null;
+                string[] labels = { "lblSerialNo", "labelStoredInsulin", "labelTDD", "labelTBS", "labelTBE", "labelBasal" };
+                string[] shown = null, refreshed = null;
+                DateTime now = DateTime.Now;
                 var boxes = PumpSim.Click(main, "mnuPumpStatus", f =>
                 {
                     if (!(f is PumpStatus) || shown != null)
                         return;
-                    shown = new string[0];
+                    shown = labels.Select(n => f.Controls.Find(n, true)[0].Text).ToArray();
                     ((ToolStrip)f.Controls.Find("toolStrip2", true)[0]).Items["toolStripButtonRefresh"].PerformClick();
-                    shown = new[] { "labelStoredInsulin", "labelTDD", "labelTBS", "labelTBE" }.Select(n => f.Controls.Find(n, true)[0].Text).ToArray();
+                    refreshed = labels.Select(n => f.Controls.Find(n, true)[0].Text).ToArray();
                     f.Close();
                 });
                 Assert.Empty(boxes);
-                Assert.Equal(new[] { "100 u", "10.0 u", "0:30 ", "1:30 " }, shown);
+                // The current half-hour slot's rate at 150 %.
+                string basal = string.Format("{0:##0.#0}", (double)((100 + now.Hour * 2 + now.Minute / 30) / 100m) * ((float)150 / 100)) + " u/h (150%)";
+                Assert.Equal(new[] { "TV30000003", "100 u", "10.0 u", "0:30 ", "1:30 ", basal }, shown);
+                Assert.Equal(shown, refreshed);
             }
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
@@ -42,13 +41,14 @@ namespace Torvono.Tests
                         return;
                     TabControl tabs = Find<TabControl>(f, "tabControl1");
                     ComboBox slot5 = Find<ComboBox>(f, "comboBoxBasal5");
-                    shown = tabs.SelectedIndex + " " + slot5.Text + " " + Find<ComboBox>(f, "comboBoxBasal47").Visible;
+                    shown = tabs.SelectedIndex + " " + slot5.Text + " " + Find<ComboBox>(f, "comboBoxBasal47").Visible + " " + Find<ToolStrip>(f, "toolStrip1").Items["toolStripLabelTitle"].Text;
                     // Profile #3, slot 5 from 1.0 to 1.5 u/h; Apply shows a message box, which the timer closes.
                     tabs.SelectedIndex = 2;
                     slot5.SelectedIndex = 15;
                     f.BeginInvoke((Action)(() => { Find<ToolStrip>(f, "toolStrip2").Items["toolStripButtonApply"].PerformClick(); f.Close(); }));
                 });
-                Assert.Equal("1 0.9 " + (slots == 48), shown);
+                // Profile #2 runs at 0.90 u/h all day.
+                Assert.Equal("1 0.9 " + (slots == 48) + " " + Properties.Settings.Default.frmSettingBasal + " : #2    21.60u", shown);
                 Assert.Equal(new[] { Properties.Settings.Default.frmSettingBasalMsg1 }, boxes);
                 string profile3 = string.Join(",", Enumerable.Repeat("100", 5).Concat(new[] { "150" }).Concat(Enumerable.Repeat("100", 42)));
                 Assert.Contains(@"""32/0C"":""02""", State(sim));
@@ -59,13 +59,11 @@ namespace Torvono.Tests
         [Fact]
         public void DoctorModeApplyWritesThePumpAndTheGlucoseUnit()
         {
-            using (var sim = new PumpSim(@"{""serial"": ""TV50000005""}"))
+            using (var sim = new PumpSim(@"{""serial"": ""TV50000005"", ""blocks"": {""32/03"": ""0a0a00001401""}}"))
             using (var main = PumpSim.MainWindowFor("TV50000005", sim.Port))
             {
-                // The pump as the last Sync with Pump left it.
-                Serial.SerialEngine engine = main.OpenEngine();
-                ((Record.InsulinPump)typeof(TorvonoMain).GetField("pump", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).Sync(engine);
                 bool started = false;
+                string shown = null;
                 var boxes = PumpSim.Click(main, "mnuDoctorMode", f =>
                 {
                     Answer(f, Properties.Settings.Default.doctorPassword);
@@ -74,6 +72,8 @@ namespace Torvono.Tests
                     started = true;
                     f.BeginInvoke((Action)(() =>
                     {
+                        // Opened first, it shows what the pump holds.
+                        shown = Find<NumericUpDown>(f, "numericUpDownMaxDaily").Value + " " + Find<NumericUpDown>(f, "numericUpDownBolusBlock").Value;
                         Unlock(f).PerformClick();
                         Find<NumericUpDown>(f, "numericUpDownMaxBolus").Value = 20;
                         Find<NumericUpDown>(f, "numericUpDownBolusBlock").Value = 30;
@@ -84,12 +84,30 @@ namespace Torvono.Tests
                     }));
                 });
                 Assert.Equal(new[] { Properties.Settings.Default.frmDoctorModeMsg1 }, boxes);
+                Assert.Equal("80 20", shown);
                 string state = State(sim);
                 foreach (string block in new[] { @"""32/04"":""000a0118012c023004""", @"""32/05"":""07d0012c1f40""", @"""32/03"":""0a0a00001e01""",
                     @"""32/09"":""0100""", @"""32/0D"":""000a0118000c00fa000f00dc000c0118""" })
                     Assert.Contains(block, state);
                 Assert.Equal(1, PumpSim.Scalar("SELECT unit FROM Configures WHERE deviceNo = @p0", "TV50000005"));
             }
+        }
+
+        [Fact]
+        public void PasswordStaysAfterTheSettingsAreSaved()
+        {
+            Properties.Settings.Default.Save();
+            Properties.Settings.Default.Reload();
+            var results = new[] { "", "1234", "0000" }.Select(password =>
+            {
+                using (var dlg = new InputPassword())
+                {
+                    dlg.Show();
+                    Answer(dlg, password);
+                    return dlg.DialogResult;
+                }
+            }).ToArray();
+            Assert.Equal(new[] { DialogResult.Cancel, DialogResult.Cancel, DialogResult.OK }, results);
         }
 
         [Fact]
