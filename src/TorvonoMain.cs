@@ -132,8 +132,8 @@ namespace Torvono
             }
         }
 
-        // The selected patient's engine, opened where it is not open; another patient or port gets a new pump and engine.
-        internal Serial.SerialEngine OpenEngine()
+        // Opens the selected patient's engine where it is not open; another patient or port gets a new pump and engine.
+        private void OpenEngine()
         {
             if (engine == null || enginePatient != PatientID + DevicePort)
             {
@@ -145,7 +145,6 @@ namespace Torvono
             }
             if (!engine.isOpen())
                 engine.Open();
-            return engine;
         }
     }
 }
