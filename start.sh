@@ -6,6 +6,7 @@ set -e
 cd "$(dirname "$0")"
 dotnet build src/Torvono.csproj -nologo -v q
 $([ "$(id -u)" = 0 ] || echo sudo) sh stubs/upload-service/mariadb.sh
+sh stubs/upload-service/tls.sh
 pids=""
 trap 'kill $pids 2>/dev/null' EXIT
 if [ -z "${DISPLAY:-}" ]; then

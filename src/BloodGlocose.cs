@@ -557,12 +557,12 @@ namespace Torvono
                         {
                             Double unit = (double)dt[i].amount;
 
-                            // Converts to mmol/L and cuts, not rounds, to one decimal: 160 / 18 =
-                            // 8.888…, times 10 = 88.88, cast to int gives 88, divided by 10 gives
-                            // 8.8. The charts round the same reading to 8.9.
+                            // Converts to mmol/L and rounds to one decimal, as the charts do: 160 /
+                            // 18 = 8.888…, times 10 = 88.88, rounded gives 89, divided by 10 gives
+                            // 8.9.
                             unit = unit / 18;
                             unit = unit * 10;
-                            int unit1 = (int)unit;
+                            int unit1 = (int)Math.Round(unit);
                             unit = unit1;
                             unit = unit / 10;
 

@@ -173,6 +173,7 @@ namespace Torvono
 			}
 			catch (Exception ex)
 			{
+				throw ex;
 			}
 			finally
 			{
@@ -194,8 +195,8 @@ namespace Torvono
 				}
 				catch (Exception ex2)
 				{
+					throw ex2;
 				}
-				finally
 				{
 					sqlCeConnection.Close();
 					FileStream fileStream = new FileStream(UPLOAD_FILE, FileMode.Create);
@@ -249,11 +250,11 @@ namespace Torvono
 			FileStream fileStream = new FileStream(file, FileMode.Open, FileAccess.Read);
 			byte[] array = new byte[4096];
 			int count;
+			using (fileStream)
 			while ((count = fileStream.Read(array, 0, array.Length)) != 0)
 			{
 				requestStream.Write(array, 0, count);
 			}
-			fileStream.Close();
 			byte[] bytes4 = Encoding.ASCII.GetBytes("\r\n--" + arg + "--\r\n");
 			requestStream.Write(bytes4, 0, bytes4.Length);
 			requestStream.Close();
@@ -302,6 +303,7 @@ namespace Torvono
 					webResponse.Close();
 					webResponse = null;
 				}
+				throw ex;
 			}
 			finally
 			{
@@ -311,7 +313,7 @@ namespace Torvono
 
 		private void FileUpload(string device)
 		{
-			string requestUriString = "http://www.upload-service.example/query/select.php";
+			string requestUriString = "https://www.upload-service.example/query/select.php";
 			StringBuilder stringBuilder = new StringBuilder();
 			stringBuilder.Append("query=SELECT * FROM tblmain WHERE `code` = 'valtavio'");
 			stringBuilder.Append("&grant_type=refresh_token");
@@ -339,7 +341,7 @@ namespace Torvono
 					requestUriString = (string)jsonObjectCollection["page_addr"].GetValue();
 				}
 			}
-			requestUriString = "http://www.upload-service.example/valtavio/dataUpload.php";
+			requestUriString = "https://www.upload-service.example/valtavio/dataUpload.php";
 			NameValueCollection nameValueCollection = new NameValueCollection();
 			nameValueCollection.Add("update_type", "P");
 			nameValueCollection.Add("device_no", device);

@@ -275,7 +275,8 @@ namespace Torvono
         {
             if (isLock)
             {
-                if (new InputPassword().ShowDialog().Equals(DialogResult.OK))
+                using (InputPassword inputPassword = new InputPassword())
+                if (inputPassword.ShowDialog().Equals(DialogResult.OK))
                 {
                     isLock = false;
                     numericUpDownAI.Enabled = true;
@@ -470,9 +471,10 @@ namespace Torvono
         }
 
         /// <summary>
-        /// Converts the CF values and the target on the pump record between units using the factor
-        /// 18, then rebuilds the controls for the new scale. The pump record changes immediately,
-        /// before Apply is pressed, and closing without applying does not undo it.
+        /// Converts the CF values and the target that the controls show between units using the
+        /// factor 18 and keeps them on the pump record, then rebuilds the controls for the new
+        /// scale. The pump record changes immediately, before Apply is pressed, and closing without
+        /// applying does not undo it.
         /// </summary>
         private void comboBoxGlucoseUnit_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -482,11 +484,11 @@ namespace Torvono
             {
                 // Converts mg/dL to mmol/L, rounded to one decimal place. For example, 90 divided
                 // by 18 gives 5.0, and 50 divided by 18 gives 2.8.
-                pump.carboCFMorning = Math.Round(pump.carboCFMorning / 18, 1);
-                pump.carboCFAfternoon = Math.Round(pump.carboCFAfternoon / 18, 1);
-                pump.carboCFEvening = Math.Round(pump.carboCFEvening / 18, 1);
-                pump.carboCFNight = Math.Round(pump.carboCFNight / 18, 1);
-                pump.carboTarget = Math.Round(pump.carboTarget / 18, 1);
+                pump.carboCFMorning = Math.Round(numericUpDownCFMorning.Value / 18, 1);
+                pump.carboCFAfternoon = Math.Round(numericUpDownCFAfternoon.Value / 18, 1);
+                pump.carboCFEvening = Math.Round(numericUpDownCFEvening.Value / 18, 1);
+                pump.carboCFNight = Math.Round(numericUpDownCFNight.Value / 18, 1);
+                pump.carboTarget = Math.Round(numericUpDownTG.Value / 18, 1);
 
                 numericUpDownCFMorning.Maximum = (decimal)33.4;
                 numericUpDownCFMorning.Minimum = (decimal)0D;
@@ -524,11 +526,11 @@ namespace Torvono
                 // equals multiplying by 18 and leaves two decimal places. For example, 2.8 gives
                 // 5040, which becomes 50.4. The control shows 0 decimals, so the value held is not
                 // always a whole number. A round trip can drift, so 50 becomes 2.8 and then 50.4.
-                pump.carboCFMorning = Math.Round(pump.carboCFMorning * 1800, 1) / 100;
-                pump.carboCFAfternoon = Math.Round(pump.carboCFAfternoon * 1800, 1) / 100;
-                pump.carboCFEvening = Math.Round(pump.carboCFEvening * 1800, 1) / 100;
-                pump.carboCFNight = Math.Round(pump.carboCFNight * 1800, 1) / 100;
-                pump.carboTarget = Math.Round(pump.carboTarget * 1800, 1) / 100;
+                pump.carboCFMorning = Math.Round(numericUpDownCFMorning.Value * 1800, 1) / 100;
+                pump.carboCFAfternoon = Math.Round(numericUpDownCFAfternoon.Value * 1800, 1) / 100;
+                pump.carboCFEvening = Math.Round(numericUpDownCFEvening.Value * 1800, 1) / 100;
+                pump.carboCFNight = Math.Round(numericUpDownCFNight.Value * 1800, 1) / 100;
+                pump.carboTarget = Math.Round(numericUpDownTG.Value * 1800, 1) / 100;
 
                 numericUpDownCFMorning.Maximum = 450;
                 numericUpDownCFMorning.Minimum = 0;

@@ -1,8 +1,10 @@
 #!/usr/bin/env bash
-# Builds the program and runs its tests under Mono; starts Xvfb when there is no display and MariaDB.
+# Builds the program and runs its tests under Mono; starts Xvfb when there is no display and MariaDB,
+# and makes the upload stand-in's certificate.
 set -e
 cd "$(dirname "$0")/.."
 $([ "$(id -u)" = 0 ] || echo sudo) sh stubs/upload-service/mariadb.sh
+sh stubs/upload-service/tls.sh
 if [ -z "${DISPLAY:-}" ]; then
     Xvfb :$((100 + $$ % 400)) -screen 0 1280x1024x24 >/dev/null 2>&1 &
     trap "kill $! 2>/dev/null" EXIT

@@ -235,9 +235,11 @@ namespace Torvono.Record
                 }
                 catch (Exception ex)
                 {
-                    // The transaction is rolled back, so the table is unchanged. The SQL text is
-                    // appended to the message to show which statement failed.
+                    // The transaction is rolled back and the connection closed, so the table is
+                    // unchanged. The SQL text is appended to the message to show which statement
+                    // failed.
                     dbTrn.Rollback();
+                    conn.Close();
                     throw new Exception(ex.Message+"\r\n"+sql);
                 }
 
@@ -259,9 +261,8 @@ namespace Torvono.Record
                         cmd.Parameters.Add("@deviceNo", SqlDbType.NVarChar, 10).Value = record.getRecordDeiceNo(); 
                         cmd.Parameters.Add("@onDown", SqlDbType.NVarChar, 20).Value = date;
                         cmd.Parameters.Add("@data", SqlDbType.VarBinary, 10).Value = record.getRawData();
-                        // A row that fails to insert is only written to the console and skipped.
-                        // The transaction still commits the rest, so a batch can be stored
-                        // partially.
+                        // A row that fails to insert is written to the console and ends the batch,
+                        // so the rollback below keeps the rows the delete removed.
                         try
                         {
                             int st = cmd.ExecuteNonQuery();
@@ -269,11 +270,10 @@ namespace Torvono.Record
                         catch (Exception ex0)
                         {
                             Console.WriteLine(ex0.Message + " ==> " + sql);
+                            throw ex0;
                         }
                     }
-                    // Commit happens only after every row has been attempted. Row-level failures
-                    // were already swallowed above, so only a failure outside a single insert
-                    // reaches the rollback.
+                    // Commit happens only after every row has been inserted.
                     dbTrn.Commit();
                 }
                 catch (Exception ex)
@@ -334,6 +334,7 @@ namespace Torvono.Record
                 catch (Exception ex)
                 {
                     dbTrn.Rollback();
+                    conn.Close();
                     throw new Exception(ex.Message + "\r\n" + sql);
                 }
 
@@ -364,6 +365,7 @@ namespace Torvono.Record
                         catch (Exception ex)
                         {
                             Console.WriteLine(ex.Message);
+                            throw ex;
                         }
                     }
                     dbTrn.Commit();
@@ -421,8 +423,10 @@ namespace Torvono.Record
                 }
                 catch (Exception ex)
                 {
-                    // Unlike InsertRaws and InsertBolus, this path does not roll back. It only
-                    // rethrows with the SQL text.
+                    // As in InsertRaws and InsertBolus, this path rolls back and closes the
+                    // connection before it rethrows with the SQL text.
+                    dbTrn.Rollback();
+                    conn.Close();
                     throw new Exception(ex.Message + "\r\n" + sql);
                 }
 
@@ -452,6 +456,7 @@ namespace Torvono.Record
                         catch (Exception ex0)
                         {
                             Console.WriteLine(ex0.Message);
+                            throw ex0;
                         }
                     }
                     dbTrn.Commit();
@@ -512,6 +517,8 @@ namespace Torvono.Record
                 }
                 catch (Exception ex)
                 {
+                    dbTrn.Rollback();
+                    conn.Close();
                     throw new Exception(ex.Message + "\r\n" + sql);
                 }
 
@@ -539,6 +546,7 @@ namespace Torvono.Record
                         catch (Exception ex)
                         {
                             Console.WriteLine(ex.Message);
+                            throw ex;
                         }
                     }
                     dbTrn.Commit();
@@ -597,6 +605,8 @@ namespace Torvono.Record
                 }
                 catch (Exception ex)
                 {
+                    dbTrn.Rollback();
+                    conn.Close();
                     throw new Exception(ex.Message + "\r\n" + sql);
                 }
 
@@ -622,6 +632,7 @@ namespace Torvono.Record
                         catch (Exception ex)
                         {
                             Console.WriteLine(ex.Message);
+                            throw ex;
                         }
                     }
                     dbTrn.Commit();
@@ -679,6 +690,8 @@ namespace Torvono.Record
                 }
                 catch (Exception ex)
                 {
+                    dbTrn.Rollback();
+                    conn.Close();
                     throw new Exception(ex.Message + "\r\n" + sql);
                 }
 
@@ -704,6 +717,7 @@ namespace Torvono.Record
                          catch (Exception ex)
                          {
                              Console.WriteLine(ex.Message);
+                             throw ex;
                          }
                     }
                     dbTrn.Commit();
@@ -761,6 +775,8 @@ namespace Torvono.Record
                 }
                 catch (Exception ex)
                 {
+                    dbTrn.Rollback();
+                    conn.Close();
                     throw new Exception(ex.Message + "\r\n" + sql);
                 }
 
@@ -788,6 +804,7 @@ namespace Torvono.Record
                         catch (Exception ex)
                         {
                             Console.WriteLine(ex.Message);
+                            throw ex;
                         }
                     }
                     dbTrn.Commit();
@@ -846,6 +863,8 @@ namespace Torvono.Record
                 }
                 catch (Exception ex)
                 {
+                    dbTrn.Rollback();
+                    conn.Close();
                     throw new Exception(ex.Message + "\r\n" + sql);
                 }
 
@@ -873,6 +892,7 @@ namespace Torvono.Record
                         catch (Exception ex)
                         {
                             Console.WriteLine(ex.Message);
+                            throw ex;
                         }
                     }
                     dbTrn.Commit();
@@ -932,6 +952,8 @@ namespace Torvono.Record
                 }
                 catch (Exception ex)
                 {
+                    dbTrn.Rollback();
+                    conn.Close();
                     throw new Exception(ex.Message + "\r\n" + sql);
                 }
 
@@ -958,6 +980,7 @@ namespace Torvono.Record
                         catch (Exception ex)
                         {
                             Console.WriteLine(ex.Message);
+                            throw ex;
                         }
                     }
                     dbTrn.Commit();
@@ -1015,6 +1038,8 @@ namespace Torvono.Record
                 }
                 catch (Exception ex)
                 {
+                    dbTrn.Rollback();
+                    conn.Close();
                     throw new Exception(ex.Message + "\r\n" + sql);
                 }
 
@@ -1047,6 +1072,7 @@ namespace Torvono.Record
                         catch (Exception ex)
                         {
                             Console.WriteLine(ex.Message);
+                            throw ex;
                         }
                     }
                     dbTrn.Commit();

@@ -457,8 +457,7 @@ namespace Torvono.Serial
                         }
                         break;
                     }
-                    // A Query retry sends bufferW again as it stands. Write() appends the CRC each
-                    // time, so cursorW keeps growing with every repeat.
+                    // A retry sends bufferW again as it stands, with the same length and CRC.
                     if (!(fail <= 2))
                     {
                         throw new Exception("Connection is failed.\r\n\r\nPlease check the bluetooth connection on your PC.");
@@ -654,8 +653,10 @@ namespace Torvono.Serial
             // The CRC covers messageLength bytes starting at the flag byte, so it leaves out the
             // two head bytes and the length byte.
             int CRC = Torvono.Serial.CRC.createCRC(bufferW, 3, messageLength);
-            // Adds the CRC after the payload, high byte first, at cursorW.
+            // Adds the CRC after the payload, high byte first, at cursorW, then moves cursorW
+            // back so that a retry sends the same frame again.
             SetParamInt(CRC);
+            cursorW -= 2;
 
             // Two 0x2E tail bytes follow the CRC. Read() uses them as the end-of-frame marker.
             bufferW[5+messageLength] = 0x2E;

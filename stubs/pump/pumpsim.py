@@ -5,8 +5,9 @@ Usage: pumpsim.py LINK DATA.json [STATE.json]
 It creates a pseudo-terminal, links its slave at LINK (the patient's serial port) and answers the
 pump protocol from DATA: "serial" (10 chars), "mode" (24 or 48 basal slots), optional "shipped",
 "country", "blocks" (hex bytes per "cmd/sub" read, overriding the defaults below), "basal" (4 x 48
-rates x100) and "history": per 0x31 sub (hex) a list of records {"id", "ago" (days back), "time"
-"HH:MM:SS", "code" (int or one char), "value"}; daily totals (id 2) give "basal" and "bolus" x100.
+rates x100), "deaf" (the "cmd/sub" requests whose first try goes unanswered) and "history": per 0x31
+sub (hex) a list of records {"id", "ago" (days back), "time" "HH:MM:SS", "code" (int or one char),
+"value"}; daily totals (id 2) give "basal" and "bolus" x100.
 After every 0x33 write the whole state is written to STATE in DATA's format.
 """
 import json, os, select, sys, time, tty
@@ -49,6 +50,7 @@ class Pump:
         blocks = dict(DEFAULT_BLOCKS, **{k.upper(): v for k, v in data.get("blocks", {}).items()})
         self.blocks = {k: bytearray.fromhex(v) for k, v in blocks.items()}
         self.basal = data.get("basal") or [[80 + 10 * p] * 48 for p in range(4)]
+        self.deaf = set(k.upper() for k in data.get("deaf", []))
 
     def greeting(self):
         # Open() reads four unasked frames; byte 8 of the last one's payload is the 48-slot flag.
@@ -65,6 +67,9 @@ class Pump:
 
     def reply(self, cmd, sub, params):
         key = "%02X/%02X" % (cmd, sub)
+        if key in self.deaf:
+            self.deaf.discard(key)
+            return None
         if cmd == 0x30:
             return frame(cmd, sub, [1])
         if cmd == 0x31:
@@ -85,12 +90,12 @@ class Pump:
         if cmd in (0x02, 0x32) and key in self.blocks:
             return frame(cmd, sub, self.blocks[key])
         if cmd == 0x33:
-            # Retries append old CRC bytes to the params, so only the leading bytes count.
+            # A write whose params are not the size of what the matching read returns is refused.
             block = self.blocks.get("32/%02X" % sub)
-            if sub == 0x06:
+            if sub == 0x06 and len(params) == 1 + 2 * self.slots:
                 self.basal[params[0]][:self.slots] = [params[1 + 2 * i] << 8 | params[2 + 2 * i] for i in range(self.slots)]
-            elif block is not None:
-                block[:] = params[:len(block)]
+            elif block is not None and len(params) == len(block):
+                block[:] = params
             else:
                 return frame(cmd, sub, [0])
             self.save()

@@ -1,11 +1,14 @@
 #!/usr/bin/env python3
 # Stands in for the upload web service that DataUpload.FileUpload posts to (select.php, dataUpload.php).
-# Reached through http_proxy, so request targets come in absolute form. Usage: upload_service.py PORT DATADIR
-import json, os, re, sys, time
+# Reached through http_proxy: an https request comes as CONNECT and then TLS with the certificate that
+# tls.sh makes beside this file. Usage: upload_service.py PORT DATADIR
+import json, os, re, ssl, sys, time
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from urllib.parse import parse_qs, urlsplit
 
 DATA = sys.argv[2]
+TLS = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
+TLS.load_cert_chain(*(os.path.join(os.path.dirname(os.path.abspath(__file__)), "upload-service." + x) for x in ("crt", "key")))
 
 
 def multipart(body, boundary):
@@ -35,6 +38,14 @@ def rows(device):
 class Handler(BaseHTTPRequestHandler):
     protocol_version = "HTTP/1.1"
 
+    def do_CONNECT(self):
+        # The tunnel's requests are read from the TLS stream on this same connection.
+        self.send_response(200)
+        self.end_headers()
+        self.wfile.flush()
+        self.connection = TLS.wrap_socket(self.connection, server_side=True)
+        self.rfile, self.wfile = self.connection.makefile("rb"), self.connection.makefile("wb")
+
     def do_POST(self):
         body = self.rfile.read(int(self.headers.get("Content-Length", 0)))
         path = urlsplit(self.path).path
@@ -42,7 +53,7 @@ class Handler(BaseHTTPRequestHandler):
             # query=SELECT * FROM tblmain WHERE `code` = 'X' -> where X's pages are posted
             query = parse_qs(body.decode("utf-8")).get("query", [""])[0]
             code = re.search(r"code`?\s*=\s*'([^']*)'", query)
-            self.answer([{"code": code.group(1), "page_addr": "http://%s/%s/dataUpload.php" % (self.headers["Host"], code.group(1))}]
+            self.answer([{"code": code.group(1), "page_addr": "https://%s/%s/dataUpload.php" % (self.headers["Host"], code.group(1))}]
                         if code else [])
         elif path.endswith("/dataUpload.php"):
             boundary = re.search(r'boundary="?([^";\s]+)', self.headers.get("Content-Type", ""))
@@ -51,10 +62,14 @@ class Handler(BaseHTTPRequestHandler):
             if not device or not files:
                 self.answer({"code": 400, "totalcount": 0, "rows": []})
                 return
-            os.makedirs(os.path.join(DATA, device), exist_ok=True)
-            for _, filename, content in files:
-                with open(os.path.join(DATA, device, os.path.basename(filename)), "wb") as f:
-                    f.write(content)
+            try:
+                os.makedirs(os.path.join(DATA, device), exist_ok=True)
+                for _, filename, content in files:
+                    with open(os.path.join(DATA, device, os.path.basename(filename)), "wb") as f:
+                        f.write(content)
+            except OSError as e:
+                self.answer({"code": 500, "message": str(e)}, 500)
+                return
             held = rows(device)
             self.answer({"code": 200, "totalcount": len(held), "rows": held})
         else:

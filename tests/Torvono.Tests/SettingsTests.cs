@@ -59,7 +59,8 @@ namespace Torvono.Tests
         [Fact]
         public void DoctorModeApplyWritesThePumpAndTheGlucoseUnit()
         {
-            using (var sim = new PumpSim(@"{""serial"": ""TV50000005"", ""blocks"": {""32/03"": ""0a0a00001401""}}"))
+            // The pump leaves the first 0x33/04 write unanswered, so it is sent twice.
+            using (var sim = new PumpSim(@"{""serial"": ""TV50000005"", ""deaf"": [""33/04""], ""blocks"": {""32/03"": ""0a0a00001401""}}"))
             using (var main = PumpSim.MainWindowFor("TV50000005", sim.Port))
             {
                 bool started = false;
@@ -78,7 +79,8 @@ namespace Torvono.Tests
                         Find<NumericUpDown>(f, "numericUpDownMaxBolus").Value = 20;
                         Find<NumericUpDown>(f, "numericUpDownBolusBlock").Value = 30;
                         Find<NumericUpDown>(f, "numericUpDownCIRNight").Value = 12;
-                        // mmol/L: CF 50, 45, 40 and target 100 mg/dL become 2.8, 2.5, 2.2 and 5.6.
+                        Find<NumericUpDown>(f, "numericUpDownCFMorning").Value = 90;
+                        // mmol/L: CF 90, 45, 40, 50 and target 100 mg/dL become 5.0, 2.5, 2.2, 2.8 and 5.6.
                         Find<ComboBox>(f, "comboBoxGlucoseUnit").SelectedIndex = 1;
                         Unlock(f).PerformClick();
                     }));
@@ -86,8 +88,8 @@ namespace Torvono.Tests
                 Assert.Equal(new[] { Properties.Settings.Default.frmDoctorModeMsg1 }, boxes);
                 Assert.Equal("80 20", shown);
                 string state = State(sim);
-                foreach (string block in new[] { @"""32/04"":""000a0118012c023004""", @"""32/05"":""07d0012c1f40""", @"""32/03"":""0a0a00001e01""",
-                    @"""32/09"":""0100""", @"""32/0D"":""000a0118000c00fa000f00dc000c0118""" })
+                foreach (string block in new[] { @"""32/04"":""000a01f4012c023004""", @"""32/05"":""07d0012c1f40""", @"""32/03"":""0a0a00001e01""",
+                    @"""32/09"":""0100""", @"""32/0D"":""000a01f4000c00fa000f00dc000c0118""" })
                     Assert.Contains(block, state);
                 Assert.Equal(1, PumpSim.Scalar("SELECT unit FROM Configures WHERE deviceNo = @p0", "TV50000005"));
             }

@@ -54,6 +54,25 @@ namespace Torvono.Tests
                     Assert.Contains("Upload is completed.", PumpSim.Click(main, "mnuUpload"));
                 }
 
+                foreach (string d in devices)
+                {
+                    var select = new SqlCeCommand("SELECT data FROM RawData WHERE deviceNo = @d ORDER BY ID", new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString));
+                    select.Parameters.AddWithValue("@d", d);
+                    DataTable raw = new DataTable();
+                    new SqlCeDataAdapter { SelectCommand = select }.Fill(raw);
+                    Assert.Equal(2, raw.Rows.Count);
+                    Assert.Equal(raw.Rows.Cast<DataRow>().SelectMany(r => (byte[])r[0]), File.ReadAllBytes(Path.Combine(dir, d, "upload.dat")));
+                }
+                // Once the service can't store the first device's file, the upload no longer reports completion.
+                Directory.Delete(Path.Combine(dir, devices[0]), true);
+                File.WriteAllText(Path.Combine(dir, devices[0]), "");
+                Application.Idle += upload;
+                using (var main = new TorvonoMain())
+                {
+                    main.Show();
+                    Assert.DoesNotContain("Upload is completed.", PumpSim.Click(main, "mnuUpload"));
+                }
+
                 using (var conn = new MySqlConnection(Properties.Settings.Default.myConnectionString))
                 {
                     conn.Open();
@@ -65,15 +84,6 @@ namespace Torvono.Tests
                         cmd.CommandText = "DELETE FROM USER_INFO WHERE USER_ID = @id; DELETE FROM PATIENT_LIST WHERE USER_ID = @id";
                         cmd.ExecuteNonQuery();
                     }
-                }
-                foreach (string d in devices)
-                {
-                    var select = new SqlCeCommand("SELECT data FROM RawData WHERE deviceNo = @d ORDER BY ID", new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString));
-                    select.Parameters.AddWithValue("@d", d);
-                    DataTable raw = new DataTable();
-                    new SqlCeDataAdapter { SelectCommand = select }.Fill(raw);
-                    Assert.Equal(2, raw.Rows.Count);
-                    Assert.Equal(raw.Rows.Cast<DataRow>().SelectMany(r => (byte[])r[0]), File.ReadAllBytes(Path.Combine(dir, d, "upload.dat")));
                 }
             }
             finally
