@@ -83,6 +83,8 @@ namespace Torvono.Tests
                         // mmol/L: CF 90, 45, 40, 50 and target 100 mg/dL become 5.0, 2.5, 2.2, 2.8 and 5.6.
                         Find<ComboBox>(f, "comboBoxGlucoseUnit").SelectedIndex = 1;
                         Unlock(f).PerformClick();
+                        // A failed Apply leaves the dialog open.
+                        f.Close();
                     }));
                 });
                 Assert.Equal(new[] { Properties.Settings.Default.frmDoctorModeMsg1 }, boxes);
