@@ -1,8 +1,7 @@
 #!/bin/sh
 # Makes the upload stand-in's TLS certificate for its host (upload-service.crt and .key beside this file)
-# once, and adds it to Mono's trust store of the user who runs the program.
+# once, and makes it what Mono's trust store of the user who runs the program holds.
 cd "$(dirname "$0")"
-[ -s upload-service.crt ] && exit 0
-openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -keyout upload-service.key -out upload-service.crt \
-    -subj "/CN=www.upload-service.example" -addext "subjectAltName=DNS:www.upload-service.example" 2>/dev/null
+[ -s upload-service.crt ] || openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -keyout upload-service.key \
+    -out upload-service.crt -subj "/CN=www.upload-service.example" -addext "subjectAltName=DNS:www.upload-service.example" 2>/dev/null
 cert-sync --user upload-service.crt >/dev/null

@@ -49,7 +49,10 @@ class Handler(BaseHTTPRequestHandler):
     def do_POST(self):
         body = self.rfile.read(int(self.headers.get("Content-Length", 0)))
         path = urlsplit(self.path).path
-        if path.endswith("/select.php"):
+        if not isinstance(self.connection, ssl.SSLSocket):
+            # Only requests through the https tunnel are served; plain http is refused.
+            self.answer({"code": 403}, 403)
+        elif path.endswith("/select.php"):
             # query=SELECT * FROM tblmain WHERE `code` = 'X' -> where X's pages are posted
             query = parse_qs(body.decode("utf-8")).get("query", [""])[0]
             code = re.search(r"code`?\s*=\s*'([^']*)'", query)
