@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlServerCe;
 using System.Diagnostics;
@@ -47,12 +48,17 @@ namespace Torvono.Tests
                     Application.Idle -= upload;
                     ((ToolStrip)dlg.Controls.Find("toolStrip1", true)[0]).Items["toolStripButtonOK"].PerformClick();
                 };
-                Application.Idle += upload;
-                using (var main = new TorvonoMain())
+                // Chooses Upload in a new main window, returning the texts of the message boxes it shows.
+                Func<List<string>> uploadOnce = () =>
                 {
-                    main.Show();
-                    Assert.Contains("Upload is completed.", PumpSim.Click(main, "mnuUpload"));
-                }
+                    Application.Idle += upload;
+                    using (var main = new TorvonoMain())
+                    {
+                        main.Show();
+                        return PumpSim.Click(main, "mnuUpload");
+                    }
+                };
+                Assert.Contains("Upload is completed.", uploadOnce());
 
                 foreach (string d in devices)
                 {
@@ -66,12 +72,7 @@ namespace Torvono.Tests
                 // Once the service can't store the first device's file, the upload no longer reports completion.
                 Directory.Delete(Path.Combine(dir, devices[0]), true);
                 File.WriteAllText(Path.Combine(dir, devices[0]), "");
-                Application.Idle += upload;
-                using (var main = new TorvonoMain())
-                {
-                    main.Show();
-                    Assert.DoesNotContain("Upload is completed.", PumpSim.Click(main, "mnuUpload"));
-                }
+                Assert.DoesNotContain("Upload is completed.", uploadOnce());
 
                 using (var conn = new MySqlConnection(Properties.Settings.Default.myConnectionString))
                 {
