@@ -652,10 +652,10 @@ namespace Torvono.Serial
             
             // The CRC covers messageLength bytes starting at the flag byte, so it leaves out the
             // two head bytes and the length byte.
-            int CRC = Torvono.Serial.CRC.createCRC(bufferW, 3, messageLength);
+            int crc = Torvono.Serial.CRC.createCRC(bufferW, 3, messageLength);
             // Adds the CRC after the payload, high byte first, at cursorW, then moves cursorW
             // back so that a retry sends the same frame again.
-            SetParamInt(CRC);
+            SetParamInt(crc);
             cursorW -= 2;
 
             // Two 0x2E tail bytes follow the CRC. Read() uses them as the end-of-frame marker.
