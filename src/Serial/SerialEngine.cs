@@ -212,8 +212,8 @@ namespace Torvono.Serial
         {
             int data = 0;
             // Big-endian, unsigned 16-bit: bytes 0x01, 0x2C read as 300.
-            data += ((int)((bufferR[cursorR++] << 8) & 0xFF00));
-            data += ((int)(bufferR[cursorR++] & 0xFF));
+            data += (bufferR[cursorR++] << 8) & 0xFF00;
+            data += bufferR[cursorR++] & 0xFF;
             return data;
         }
 
@@ -226,9 +226,9 @@ namespace Torvono.Serial
             // The three bytes here are little-endian, unlike GetParamInt: bytes 0x10, 0x27, 0x00
             // read as 10000. The top byte is not masked, so the range is 0 to 16777215.
             long data = 0;
-            data += ((long)bufferR[cursorR++]);
-            data += ((long)(bufferR[cursorR++] << 8));
-            data += ((long)(bufferR[cursorR++] << 16));
+            data += bufferR[cursorR++];
+            data += bufferR[cursorR++] << 8;
+            data += bufferR[cursorR++] << 16;
             return data;
         }
 
