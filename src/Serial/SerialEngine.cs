@@ -691,7 +691,7 @@ namespace Torvono.Serial
                 // being thrown.
                 if (bytesAvailable.Equals(0))
                     return 0;
-                int j = 0;
+                int tailBytes = 0;
                 ResetBufferR();
                 while (true)
                 {
@@ -717,16 +717,16 @@ namespace Torvono.Serial
                     {
                         if (bufferR[i].Equals((byte)0x2E))
                         {
-                            j++;
+                            tailBytes++;
                         }
                         else
                         {
-                            j = 0;
+                            tailBytes = 0;
                         }
                         // Two 0x2E bytes in a row only end the frame if the declared length says
                         // they are the tail. That lets 0x2E pairs appear inside the payload or
                         // CRC.
-                        if (j > 1)
+                        if (tailBytes > 1)
                         {
                             byte messageLength = bufferR[2];
                             // The second tail byte sits at index length + 6. For example, a length
@@ -771,7 +771,7 @@ namespace Torvono.Serial
                 int bytesAvailable = serialPort.BytesToRead;
                 if (bytesAvailable.Equals(0))
                     return 0;
-                int j = 0;
+                int tailBytes = 0;
                 ResetBufferR();
 
                 for (int k = 0; k < record; k++)
@@ -805,13 +805,13 @@ namespace Torvono.Serial
                         {
                             if (bufferR[i].Equals((byte)0x2E))
                             {
-                                j++;
+                                tailBytes++;
                             }
                             else
                             {
-                                j = 0;
+                                tailBytes = 0;
                             }
-                            if (j > 1)
+                            if (tailBytes > 1)
                             {
                                 byte messageLength = bufferR[2];
                                 if (status48BasalEnable == 1)
