@@ -365,7 +365,7 @@ namespace Torvono.Record
                 case 0x04:
                     // A glucoseUnit of 0 means CF and target arrive as whole numbers. Any other
                     // unit sends them scaled by 100, so a stored 550 becomes 5.50.
-                    if (this.glucoseUnit == 0x00)
+                    if (this.glucoseUnit == (byte)GlucoseUnit.MgdlUnit)
                     {
                         this.carboCIR = engine.GetParamInt();
                         this.carboCF = engine.GetParamInt();
@@ -485,7 +485,7 @@ namespace Torvono.Record
                     this.basalIndex = engine.GetParamByte();
                     break;
                 case 0x04:
-                    if (this.glucoseUnit == 0x00)
+                    if (this.glucoseUnit == (byte)GlucoseUnit.MgdlUnit)
                     {
                         this.carboCIR = engine.GetParamInt();
                         this.carboCF = engine.GetParamInt();
@@ -590,7 +590,7 @@ namespace Torvono.Record
                     this.confEx = engine.GetParamByte();
                     break;
                 case 0x0D:
-                    if (this.glucoseUnit == 0x00)
+                    if (this.glucoseUnit == (byte)GlucoseUnit.MgdlUnit)
                     {
                         this.carboCIRMorning = engine.GetParamInt();
                         this.carboCFMorning = engine.GetParamInt();
