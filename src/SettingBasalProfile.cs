@@ -2998,8 +2998,7 @@ namespace Torvono
                         // Rates go over the link in hundredths of a unit. The cast truncates, so
                         // 0.25 u is sent as 25, and any part below 0.01 is dropped.
                         value *= 100;
-                        int sum = (int)value;
-                        engine.SetParamInt(sum);
+                        engine.SetParamInt((int)value);
                     }
                 }
                 else
@@ -3008,8 +3007,7 @@ namespace Torvono
                     {
                         decimal value = pump.basal[i, j];
                         value *= 100;
-                        int sum = (int)value;
-                        engine.SetParamInt(sum);
+                        engine.SetParamInt((int)value);
                     }
                 }
                 engine.Command();
