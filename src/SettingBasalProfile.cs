@@ -2068,8 +2068,7 @@ namespace Torvono
         /// </summary>
         private void setComboBoxIndex()
         {
-            decimal incSum = pump.basalInc;
-            int inc = (int)(incSum * 100);
+            int inc = (int)(pump.basalInc * 100);
 
             // Reads from the profile shown on the selected tab. currentIndex is 1-based, so
             // subtracting 1 gives the row in pump.basal. It must be 1 to 4 before this runs. The
@@ -2415,10 +2414,9 @@ namespace Torvono
             // Setting the tab here raises tabControl1_SelectedIndexChanged. It does nothing yet
             // because isComplete is still false.
             tabControl1.SelectedIndex = pump.basalIndex;
-            decimal incSum = pump.basalInc;
-            int inc = (int)(incSum * 100);
-            decimal maxSum = pump.basalMax;
-            int max = (int)(maxSum * 100);
+            decimal basalInc = pump.basalInc;
+            int inc = (int)(basalInc * 100);
+            int max = (int)(pump.basalMax * 100);
             // The number of list entries is one more than the steps to the maximum, so 0 and the
             // maximum are both offered. For example, with basalInc 0.05 and basalMax 2.0: inc = 5,
             // max = 200, giving 41 entries from 0.00 to 2.00.
@@ -2492,7 +2490,7 @@ namespace Torvono
             {
                 // Items are decimal, so the list shows the exact multiple of the step, for example
                 // 0.05 * 3 = 0.15.
-                decimal value = incSum * i;
+                decimal value = basalInc * i;
                 comboBoxBasal0.Items.Add(value);
                 comboBoxBasal1.Items.Add(value);
                 comboBoxBasal2.Items.Add(value);
@@ -3057,8 +3055,8 @@ namespace Torvono
             // Before loading finishes, nothing may be written back.
             if (isComplete == false)
                 return;
-            decimal incSum = pump.basalInc;
-            int inc = (int)(incSum * 100);
+            decimal basalInc = pump.basalInc;
+            int inc = (int)(basalInc * 100);
             int i = 0;
             ComboBox cb = (ComboBox)sender;
             // The slot number comes from which list raised the event. A sender matching none of
@@ -3165,13 +3163,13 @@ namespace Torvono
             if (inc == 1)
             {
                 if (cb.SelectedIndex > 0)
-                    pump.basal[currentIndex - 1, i] = (cb.SelectedIndex + 9) * incSum;
+                    pump.basal[currentIndex - 1, i] = (cb.SelectedIndex + 9) * basalInc;
                 else
-                    pump.basal[currentIndex - 1, i] = cb.SelectedIndex * incSum;
+                    pump.basal[currentIndex - 1, i] = cb.SelectedIndex * basalInc;
             }
             else
             {
-                pump.basal[currentIndex - 1, i] = cb.SelectedIndex * incSum;
+                pump.basal[currentIndex - 1, i] = cb.SelectedIndex * basalInc;
             }
             RedrawChart();
         }
