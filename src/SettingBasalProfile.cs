@@ -2939,8 +2939,7 @@ namespace Torvono
         {
             if (isComplete == false)
                 return;
-            int i = 0;
-            i = tabControl1.SelectedIndex;
+            int i = tabControl1.SelectedIndex;
             // SelectedIndex can be -1 when no tab is selected, and that case is skipped.
             if (i >= 0)
             {
