@@ -62,9 +62,9 @@ namespace Torvono
                     this.Cursor = Cursors.WaitCursor;
 
                     int CIR = (int)(numericUpDownCIRMorning.Value);
-                    decimal CF = Convert.ToDecimal(numericUpDownCFMorning.Value);
-                    decimal activeInsulinRemained = Convert.ToDecimal(numericUpDownAI.Value);
-                    decimal targetGlucose = Convert.ToDecimal(numericUpDownTG.Value);
+                    decimal CF = numericUpDownCFMorning.Value;
+                    decimal activeInsulinRemained = numericUpDownAI.Value;
+                    decimal targetGlucose = numericUpDownTG.Value;
 
                     // The AIDR control steps in 5 %/h from 5 to 50. The pump stores the value
                     // divided by 5, so 25 %/h goes out as byte 5.
@@ -181,16 +181,16 @@ namespace Torvono
                     decimal CF_M, CF_A, CF_E, CF_N;
 
                     CIR_M = (int)numericUpDownCIRMorning.Value;
-                    CF_M = (decimal)numericUpDownCFMorning.Value;
+                    CF_M = numericUpDownCFMorning.Value;
 
                     CIR_A = (int)numericUpDownCIRAfternoon.Value;
-                    CF_A = (decimal)numericUpDownCFAfternoon.Value;
+                    CF_A = numericUpDownCFAfternoon.Value;
 
                     CIR_E = (int)numericUpDownCIREvening.Value;
-                    CF_E = (decimal)numericUpDownCFEvening.Value;
+                    CF_E = numericUpDownCFEvening.Value;
 
                     CIR_N = (int)numericUpDownCIRNight.Value;
-                    CF_N = (decimal)numericUpDownCFNight.Value;
+                    CF_N = numericUpDownCFNight.Value;
 
                     // The per-period frame repeats the morning values sent in the 0x04 frame, in
                     // the order morning, afternoon, evening, night. Each CIR is followed by its
@@ -372,7 +372,7 @@ namespace Torvono
 
             // Setting the index here raises SelectedIndexChanged. isComplete is still false at
             // this point, so the stored CF and target values are not converted a second time.
-            comboBoxGlucoseUnit.SelectedIndex = (int)(pump.glucoseUnit);
+            comboBoxGlucoseUnit.SelectedIndex = pump.glucoseUnit;
             numericUpDownGlucoseAlarm.Value = pump.glucoseAlarm;
             numericUpDownBolusBlock.Value = pump.bolusBlock;
             if (pump.bolusPreset == 1)
