@@ -403,32 +403,32 @@ namespace Torvono
             if (pump.glucoseUnit == 1)
             {
                 // The mmol/L range is 0 to 33.4 in steps of 0.1. Target glucose is capped at 25.
-                numericUpDownCFMorning.Maximum = (decimal)33.4;
-                numericUpDownCFMorning.Minimum = (decimal)0D;
-                numericUpDownCFMorning.Increment = (decimal)0.1;
+                numericUpDownCFMorning.Maximum = 33.4m;
+                numericUpDownCFMorning.Minimum = 0;
+                numericUpDownCFMorning.Increment = 0.1m;
                 numericUpDownCFMorning.DecimalPlaces = 1;
                 numericUpDownCFMorning.Value = pump.carboCFMorning;
 
-                numericUpDownCFAfternoon.Maximum = (decimal)33.4;
-                numericUpDownCFAfternoon.Minimum = (decimal)0D;
-                numericUpDownCFAfternoon.Increment = (decimal)0.1;
+                numericUpDownCFAfternoon.Maximum = 33.4m;
+                numericUpDownCFAfternoon.Minimum = 0;
+                numericUpDownCFAfternoon.Increment = 0.1m;
                 numericUpDownCFAfternoon.DecimalPlaces = 1;
                 numericUpDownCFAfternoon.Value = pump.carboCFAfternoon;
 
-                numericUpDownCFEvening.Maximum = (decimal)33.4;
-                numericUpDownCFEvening.Minimum = (decimal)0D;
-                numericUpDownCFEvening.Increment = (decimal)0.1;
+                numericUpDownCFEvening.Maximum = 33.4m;
+                numericUpDownCFEvening.Minimum = 0;
+                numericUpDownCFEvening.Increment = 0.1m;
                 numericUpDownCFEvening.DecimalPlaces = 1;
                 numericUpDownCFEvening.Value = pump.carboCFEvening;
 
-                numericUpDownCFNight.Maximum = (decimal)33.4;
-                numericUpDownCFNight.Minimum = (decimal)0D;
-                numericUpDownCFNight.Increment = (decimal)0.1;
+                numericUpDownCFNight.Maximum = 33.4m;
+                numericUpDownCFNight.Minimum = 0;
+                numericUpDownCFNight.Increment = 0.1m;
                 numericUpDownCFNight.DecimalPlaces = 1;
                 numericUpDownCFNight.Value = pump.carboCFNight;
 
-                numericUpDownTG.Maximum = (decimal)25;
-                numericUpDownTG.Increment = (decimal)0.1;
+                numericUpDownTG.Maximum = 25;
+                numericUpDownTG.Increment = 0.1m;
                 numericUpDownTG.DecimalPlaces = 1;
                 numericUpDownTG.Value = pump.carboTarget;
                 labelTG.Text = "mmol/L";
@@ -490,32 +490,32 @@ namespace Torvono
                 pump.carboCFNight = Math.Round(numericUpDownCFNight.Value / 18, 1);
                 pump.carboTarget = Math.Round(numericUpDownTG.Value / 18, 1);
 
-                numericUpDownCFMorning.Maximum = (decimal)33.4;
-                numericUpDownCFMorning.Minimum = (decimal)0D;
-                numericUpDownCFMorning.Increment = (decimal)0.1;
+                numericUpDownCFMorning.Maximum = 33.4m;
+                numericUpDownCFMorning.Minimum = 0;
+                numericUpDownCFMorning.Increment = 0.1m;
                 numericUpDownCFMorning.DecimalPlaces = 1;
                 numericUpDownCFMorning.Value = pump.carboCFMorning;
 
-                numericUpDownCFAfternoon.Maximum = (decimal)33.4;
-                numericUpDownCFAfternoon.Minimum = (decimal)0D;
-                numericUpDownCFAfternoon.Increment = (decimal)0.1;
+                numericUpDownCFAfternoon.Maximum = 33.4m;
+                numericUpDownCFAfternoon.Minimum = 0;
+                numericUpDownCFAfternoon.Increment = 0.1m;
                 numericUpDownCFAfternoon.DecimalPlaces = 1;
                 numericUpDownCFAfternoon.Value = pump.carboCFAfternoon;
 
-                numericUpDownCFEvening.Maximum = (decimal)33.4;
-                numericUpDownCFEvening.Minimum = (decimal)0D;
-                numericUpDownCFEvening.Increment = (decimal)0.1;
+                numericUpDownCFEvening.Maximum = 33.4m;
+                numericUpDownCFEvening.Minimum = 0;
+                numericUpDownCFEvening.Increment = 0.1m;
                 numericUpDownCFEvening.DecimalPlaces = 1;
                 numericUpDownCFEvening.Value = pump.carboCFEvening;
 
-                numericUpDownCFNight.Maximum = (decimal)33.4;
-                numericUpDownCFNight.Minimum = (decimal)0D;
-                numericUpDownCFNight.Increment = (decimal)0.1;
+                numericUpDownCFNight.Maximum = 33.4m;
+                numericUpDownCFNight.Minimum = 0;
+                numericUpDownCFNight.Increment = 0.1m;
                 numericUpDownCFNight.DecimalPlaces = 1;
                 numericUpDownCFNight.Value = pump.carboCFNight;
 
-                numericUpDownTG.Maximum = (decimal)25;
-                numericUpDownTG.Increment = (decimal)0.1;
+                numericUpDownTG.Maximum = 25;
+                numericUpDownTG.Increment = 0.1m;
                 numericUpDownTG.DecimalPlaces = 1;
                 numericUpDownTG.Value = pump.carboTarget;
                 labelTG.Text = "mmol/L";
