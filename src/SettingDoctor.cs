@@ -68,7 +68,7 @@ namespace Torvono
 
                     // The AIDR control steps in 5 %/h from 5 to 50. The pump stores the value
                     // divided by 5, so 25 %/h goes out as byte 5.
-                    byte activeTidDown = (byte)numericUpDownAIDR.Value;
+                    byte decrementRatio = (byte)numericUpDownAIDR.Value;
 
                     engine.ResetBuffer();
                     engine.SetCommand(0x33);
@@ -86,7 +86,7 @@ namespace Torvono
                         // 350.
                         engine.SetParamInt((int)(activeInsulinRemained * 100));
                         engine.SetParamInt((int)(targetGlucose * 100));
-                        engine.SetParamByte((byte)(activeTidDown / 5));
+                        engine.SetParamByte((byte)(decrementRatio / 5));
                     }
                     else
                     {
@@ -94,24 +94,24 @@ namespace Torvono
                         engine.SetParamInt((int)(CF));
                         engine.SetParamInt((int)(activeInsulinRemained * 100));
                         engine.SetParamInt((int)(targetGlucose));
-                        engine.SetParamByte((byte)(activeTidDown / 5));
+                        engine.SetParamByte((byte)(decrementRatio / 5));
                     }
                     engine.Command();
 
                     // carboAIDR keeps the divided-by-5 form that was sent. Load multiplies it back
                     // by 5 for display.
                     pump.carboAI = activeInsulinRemained;
-                    pump.carboAIDR = (byte)(activeTidDown / 5);
+                    pump.carboAIDR = (byte)(decrementRatio / 5);
                     pump.carboCF = CF;
                     pump.carboCIR = CIR;
                     pump.carboTarget = targetGlucose;
 
-                    decimal maxPauseBolus;
-                    decimal maxPauseBasal;
+                    decimal maxBolus;
+                    decimal maxBasal;
                     decimal maxDailyTotal;
 
-                    maxPauseBolus = numericUpDownMaxBolus.Value;
-                    maxPauseBasal = numericUpDownMaxBasal.Value;
+                    maxBolus = numericUpDownMaxBolus.Value;
+                    maxBasal = numericUpDownMaxBasal.Value;
                     maxDailyTotal = numericUpDownMaxDaily.Value;
 
                     engine.ResetBuffer();
@@ -121,13 +121,13 @@ namespace Torvono
                     // basal maximum is sent as 1250. The daily maximum control allows up to 300,
                     // which sends 30000, so these values must fit the int parameter the frame
                     // expects.
-                    engine.SetParamInt((int)(maxPauseBolus * 100));
-                    engine.SetParamInt((int)(maxPauseBasal * 100));
+                    engine.SetParamInt((int)(maxBolus * 100));
+                    engine.SetParamInt((int)(maxBasal * 100));
                     engine.SetParamInt((int)(maxDailyTotal * 100));
                     engine.Command();
 
-                    pump.bolusMax = maxPauseBolus;
-                    pump.basalMax = maxPauseBasal;
+                    pump.bolusMax = maxBolus;
+                    pump.basalMax = maxBasal;
                     pump.dailyMax = maxDailyTotal;
                     
                     byte bolusBlock;
