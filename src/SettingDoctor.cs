@@ -77,7 +77,7 @@ namespace Torvono
                     // branch matches the scale the CF and target controls currently show. Unit 1
                     // sends hundredths, so CF 2.5 goes out as 250. Otherwise whole mg/dL values
                     // are sent truncated, so 50 goes out as 50.
-                    if (pump.glucoseUnit == 1)
+                    if (pump.glucoseUnit == (byte)GlucoseUnit.MmolUnit)
                     {
                         engine.SetParamInt(CIR);
                         engine.SetParamInt((int)(CF * 100));
@@ -198,7 +198,7 @@ namespace Torvono
                     engine.ResetBuffer();
                     engine.SetCommand(0x33);
                     engine.SetSubCommand(0x0D);
-                    if (pump.glucoseUnit == 1)
+                    if (pump.glucoseUnit == (byte)GlucoseUnit.MmolUnit)
                     {
 
                         engine.SetParamInt(CIR_M);
@@ -400,7 +400,7 @@ namespace Torvono
             // this limit in step with later edits.
             numericUpDownAI.Maximum = numericUpDownMaxBolus.Value;
 
-            if (pump.glucoseUnit == 1)
+            if (pump.glucoseUnit == (byte)GlucoseUnit.MmolUnit)
             {
                 // The mmol/L range is 0 to 33.4 in steps of 0.1. Target glucose is capped at 25.
                 numericUpDownCFMorning.Maximum = 33.4m;
@@ -480,7 +480,7 @@ namespace Torvono
         {
             if (!isComplete) return;
             pump.glucoseUnit = (byte)comboBoxGlucoseUnit.SelectedIndex;
-            if (pump.glucoseUnit == 1)
+            if (pump.glucoseUnit == (byte)GlucoseUnit.MmolUnit)
             {
                 // Converts mg/dL to mmol/L, rounded to one decimal place. For example, 90 divided
                 // by 18 gives 5.0, and 50 divided by 18 gives 2.8.
