@@ -69,7 +69,7 @@ namespace Torvono
                 // Both values are brought to one scale so they can be subtracted. tbDuration 2
                 // gives 120, and tbTimer 1800 gives 30.
                 elapsedtime = (int)(pump.tbTimer / 60);
-                totaltime = (int)pump.tbDuration;
+                totaltime = pump.tbDuration;
                 totaltime *= 60;
                 remaintime = totaltime - elapsedtime;
 
@@ -110,7 +110,7 @@ namespace Torvono
                 elapsedtime = (int)pump.exTimer / 60;
                 dispExInsulin = pump.exPulse;
                 dispExInsulin /= 750;
-                totaltime = (int)pump.exDuration;
+                totaltime = pump.exDuration;
                 // exDuration is scaled by 30 onto the same scale as the elapsed time. An
                 // exDuration of 4 gives 120.
                 totaltime *= 30;
