@@ -39,7 +39,7 @@ namespace Torvono
             int totaltime;
             int elapsedtime, remaintime;
             string dispBasal;
-            decimal dispExInsulin, dispExStop, dispExRate;
+            decimal dispExInsulin, dispExTotal, dispExRate;
             decimal dispExRemain;
 
             dailytotalunits = pump.statusDailyPulse;
@@ -63,8 +63,8 @@ namespace Torvono
             {
                 // The basal table is indexed by profile and slot (the hour, or the half-hour with 48
                 // slots), and tbRatio is a percent. For example, 0.80 u/h at 150 gives 1.20 u/h.
-                double realdispTemp = ((double)pump.basal[pump.basalIndex, curHour] * ((float)pump.tbRatio / 100));
-                dispBasal = string.Format("{0:##0.#0}", realdispTemp) + " u/h (";
+                double tempBasalRate = ((double)pump.basal[pump.basalIndex, curHour] * ((float)pump.tbRatio / 100));
+                dispBasal = string.Format("{0:##0.#0}", tempBasalRate) + " u/h (";
                 dispBasal += pump.tbRatio.ToString();
                 // Both values are brought to one scale so they can be subtracted. tbDuration 2
                 // gives 120, and tbTimer 1800 gives 30.
@@ -114,11 +114,11 @@ namespace Torvono
                 // exDuration is scaled by 30 onto the same scale as the elapsed time. An
                 // exDuration of 4 gives 120.
                 totaltime *= 30;
-                dispExStop = pump.exRate;
+                dispExTotal = pump.exRate;
                 // exRate/100 is the total of the extended bolus, so 2000 gives 20.00 u.
-                dispExStop /= 100;
+                dispExTotal /= 100;
                 remaintime = totaltime - elapsedtime;
-                dispExRemain = dispExStop - dispExInsulin;
+                dispExRemain = dispExTotal - dispExInsulin;
 
                 labelEBST.Text = string.Format("{0:#0}", elapsedtime / 60) + ":" + string.Format("{0:00}", elapsedtime % 60);
                 labelEBET.Text = string.Format("{0:#0}", remaintime / 60) + ":" + string.Format("{0:00}", remaintime % 60);
@@ -127,12 +127,12 @@ namespace Torvono
 
                 // This spreads the total over the duration per 60. For example, 20 u * 60 / 120
                 // gives 10.00 u/h.
-                dispExRate = dispExStop * 60;
+                dispExRate = dispExTotal * 60;
                 dispExRate /= totaltime;
                 labelExBolus.Text = string.Format("{0:#0.00}", dispExRate) + " u/h";
 
                 // This is the delivered share of the total, so 5 u of 20 u gives 25.
-                progressBarEB.Value = (int)(dispExInsulin * 100 / dispExStop);
+                progressBarEB.Value = (int)(dispExInsulin * 100 / dispExTotal);
             }
             else
             {
