@@ -177,7 +177,7 @@ namespace Torvono
                 progressBar.Value = 30;
                 this.Update();
 
-                Down((byte)0x01);
+                Down(0x01);
                 // The short pause separates one category's request from the next. The same pause
                 // follows every Down call.
                 System.Threading.Thread.Sleep(200);
@@ -197,7 +197,7 @@ namespace Torvono
 
                 // Refills are downloaded without a status text or checkbox of their own. They
                 // still appear under the bolus text.
-                Down((byte)0x08);
+                Down(0x08);
                 System.Threading.Thread.Sleep(200);
 
                 if (this.records.Count > 0)
@@ -209,7 +209,7 @@ namespace Torvono
                 toolStripStatusLabel.Text = Torvono.Properties.Settings.Default.frmDownload + " " + Torvono.Properties.Settings.Default.frmBloodGlucose;
                 progressBar.Value = 40;
                 this.Update();
-                Down((byte)0x04);
+                Down(0x04);
                 System.Threading.Thread.Sleep(200);
 
                 if (this.records.Count > 0)
@@ -224,7 +224,7 @@ namespace Torvono
                 toolStripStatusLabel.Text = Torvono.Properties.Settings.Default.frmDownload + " " + Torvono.Properties.Settings.Default.frmCarbohydrate;
                 progressBar.Value = 50;
                 this.Update();
-                Down((byte)0x07);
+                Down(0x07);
                 System.Threading.Thread.Sleep(200);
 
                 if (this.records.Count > 0)
@@ -239,7 +239,7 @@ namespace Torvono
                 toolStripStatusLabel.Text = Torvono.Properties.Settings.Default.frmDownload + " " + Torvono.Properties.Settings.Default.frmDailyTotal;
                 progressBar.Value = 60;
                 this.Update();
-                Down((byte)0x02);
+                Down(0x02);
                 System.Threading.Thread.Sleep(200);
 
                 if (this.records.Count > 0)
@@ -254,7 +254,7 @@ namespace Torvono
                 progressBar.Value = 70;
                 this.Update();
 
-                Down((byte)0x09);
+                Down(0x09);
                 System.Threading.Thread.Sleep(200);
 
                 if (this.records.Count > 0)
@@ -266,7 +266,7 @@ namespace Torvono
                 progressBar.Value = 80;
                 this.Update();
 
-                Down((byte)0x0A);
+                Down(0x0A);
                 System.Threading.Thread.Sleep(200);
 
                 if (this.records.Count > 0)
@@ -281,7 +281,7 @@ namespace Torvono
                 toolStripStatusLabel.Text = Torvono.Properties.Settings.Default.frmDownload + " " + Torvono.Properties.Settings.Default.frmTemporaryBasal;
                 progressBar.Value = 90;
                 this.Update();
-                Down((byte)0x0B);
+                Down(0x0B);
                 System.Threading.Thread.Sleep(200);
 
                 if (this.records.Count > 0)
@@ -297,7 +297,7 @@ namespace Torvono
                 progressBar.Value = 100;
                 this.Update();
 
-                Down((byte)0x05);
+                Down(0x05);
                 System.Threading.Thread.Sleep(200);
 
                 if (this.records.Count > 0)
