@@ -418,12 +418,12 @@ namespace Torvono
                                 dateValue = new DateTime(yy + 2000, mm, dd, hh, mi, 0);
                                 Rec.setRecordDate(dateValue);
 
-                                byte mask1 = 0xf0;
+                                byte kindMask = 0xf0;
                                 // The high nibble of cc selects the bolus kind. Any other high
                                 // nibble is stored as "None".
-                                byte value1 = (byte)(cc & mask1);
+                                byte bolusKind = (byte)(cc & kindMask);
 
-                                switch (value1)
+                                switch (bolusKind)
                                 {
                                     case 0x80:				// ## 즉시 주입(10)
                                         Rec.setRecordType("S");
@@ -441,14 +441,14 @@ namespace Torvono
                                         Rec.setRecordType("None");
                                         break;
                                 }
-                                byte mask2 = 0x0f;
+                                byte hoursMask = 0x0f;
                                 // The low nibble of cc holds the hours of the duration and ss
                                 // holds the minutes. For example, cc = 0xC2 and ss = 30 give kind
                                 // "E" and duration "02:30".
-                                int value2 = cc & mask2;
-                                int value3 = ss;
+                                int durationHours = cc & hoursMask;
+                                int durationMinutes = ss;
 
-                                string doseDuration = string.Format("{0:00}:{1:00}", value2, value3);
+                                string doseDuration = string.Format("{0:00}:{1:00}", durationHours, durationMinutes);
                                 Rec.setRecordDuraion(doseDuration);
                                 // Units are sent as hundredths, so a raw value of 350 is stored as
                                 // 3.5.
