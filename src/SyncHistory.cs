@@ -262,37 +262,36 @@ namespace Torvono
                     // The first parameter byte picks the record layout. The bytes after it carry
                     // year offset, month, day, hour, minute and then either a second or type data.
                     // The meaning of the last two bytes depends on the case.
-                    byte next = engine.GetParamByte();
-                    byte next2 = engine.GetParamByte();
-                    byte next3 = engine.GetParamByte();
-                    byte next4 = engine.GetParamByte();
-                    byte next5 = engine.GetParamByte();
-                    byte next6 = engine.GetParamByte();
-                    byte next7 = engine.GetParamByte();
-                    byte next8 = engine.GetParamByte();
+                    byte id = engine.GetParamByte();
+                    byte yy = engine.GetParamByte();
+                    byte mm = engine.GetParamByte();
+                    byte dd = engine.GetParamByte();
+                    byte hh = engine.GetParamByte();
+                    byte mi = engine.GetParamByte();
+                    byte ss = engine.GetParamByte();
+                    byte cc = engine.GetParamByte();
                     // Most cases store this integer divided by 100. A raw 250 becomes 2.5.
                     double value = engine.GetParamInt();
-                    DateTime dt = new DateTime(); ;
+                    DateTime dt = new DateTime();
                     
                     try
                     {
 
                         // Records with a layout byte not listed below are read and then dropped,
                         // and nothing is added for them.
-                        switch (next)
+                        switch (id)
                         {
                             case 1:
                                 // Years are sent as an offset from 2000: 24 gives 2024. Bytes that
                                 // do not form a valid date make the DateTime constructor throw,
                                 // and that is caught below.
-                                dt = new DateTime(next2 + 2000, (int)next3, (int)next4, (int)next5, (int)next6, 0);
+                                dt = new DateTime(yy + 2000, mm, dd, hh, mi, 0);
                                 record.setRecordDate(dt);
                                 byte mask = 0xF0;
-                                byte bType = next8;
                                 // The high nibble of the last byte gives the record type. The low
                                 // nibble gives hours, and the seventh byte gives minutes. With
                                 // 0x83 and 15, the type is "S" and the duration is "03:15".
-                                switch (bType & mask)
+                                switch (cc & mask)
                                 {
                                     case 0x80: record.setRecordType("S"); break;
                                     case 0xc0: record.setRecordType("E"); break;
@@ -301,9 +300,9 @@ namespace Torvono
                                     default: record.setRecordType("None"); break;
                                 }
                                 mask = 0x0F;
-                                int num = bType & mask;
-                                int num2 = next7;
-                                String duration = string.Format("{0:00}:{1:00}", num, num2);
+                                int durationHours = cc & mask;
+                                int durationMinutes = ss;
+                                String duration = string.Format("{0:00}:{1:00}", durationHours, durationMinutes);
                                 record.setRecordDuraion(duration);
                                 value = value / 100;
                                 record.setRecordValue(value);
@@ -314,15 +313,15 @@ namespace Torvono
                                 records.Add(record);
                                 break;
                             case 2:
-                                dt = new DateTime(next2 + 2000, (int)next3, (int)next4, 0, 0, 0);
+                                dt = new DateTime(yy + 2000, mm, dd, 0, 0, 0);
                                 record.setRecordDate(dt);
                                 // The two totals are big-endian 16-bit values in hundredths. Bytes
                                 // 1 and 44 give 300, which is stored as 3.00.
-                                value = ((next5 * 256) + next6);
+                                value = ((hh * 256) + mi);
                                 value /= 100;
                                 record.setRecordDailyBasal(value);
 
-                                value = ((next7 * 256) + next8);
+                                value = ((ss * 256) + cc);
                                 value /= 100;
                                 record.setRecordDailyBolus(value);
 
@@ -331,7 +330,7 @@ namespace Torvono
                                 records.Add(record);
                                 break;
                             case 6:
-                                dt = new DateTime(next2 + 2000, (int)next3, (int)next4, (int)next5, (int)next6, (int)next7);
+                                dt = new DateTime(yy + 2000, mm, dd, hh, mi, ss);
                                 record.setRecordDate(dt);
                                 // Unlike most cases, the value for layouts 6 and 8 is stored
                                 // without dividing by 100.
@@ -342,7 +341,7 @@ namespace Torvono
                                 records.Add(record);
                                 break;
                             case 8:
-                                dt = new DateTime(next2 + 2000, (int)next3, (int)next4, (int)next5, (int)next6, (int)next7);
+                                dt = new DateTime(yy + 2000, mm, dd, hh, mi, ss);
                                 record.setRecordDate(dt);
                                 record.setRecordValue(value);
 
@@ -351,7 +350,7 @@ namespace Torvono
                                 records.Add(record);
                                 break;
                             case 3:
-                                dt = new DateTime(next2 + 2000, (int)next3, (int)next4, (int)next5, (int)next6, (int)next7);
+                                dt = new DateTime(yy + 2000, mm, dd, hh, mi, ss);
                                 record.setRecordDate(dt);
                                 value /= 100;
                                 record.setRecordValue(value);
@@ -361,7 +360,7 @@ namespace Torvono
                                 records.Add(record);
                                 break;
                             case 9:
-                                dt = new DateTime(next2 + 2000, (int)next3, (int)next4, (int)next5, (int)next6, (int)next7);
+                                dt = new DateTime(yy + 2000, mm, dd, hh, mi, ss);
                                 record.setRecordDate(dt);
                                 value /= 100;
                                 record.setRecordValue(value);
@@ -371,7 +370,7 @@ namespace Torvono
                                 records.Add(record);
                                 break;
                             case 4:
-                                dt = new DateTime(next2 + 2000, (int)next3, (int)next4, (int)next5, (int)next6, (int)next7);
+                                dt = new DateTime(yy + 2000, mm, dd, hh, mi, ss);
                                 record.setRecordDate(dt);
                                 value /= 100;
                                 record.setRecordValue(value);
@@ -381,15 +380,15 @@ namespace Torvono
                                 records.Add(record);
                                 break;
                             case 5:
-                                dt = new DateTime(next2 + 2000, (int)next3, (int)next4, (int)next5, (int)next6, (int)next7);
+                                dt = new DateTime(yy + 2000, mm, dd, hh, mi, ss);
                                 record.setRecordDate(dt);
                                 // An unknown alarm byte leaves "None". The numeric value is still
                                 // saved.
                                 String alarm = "None";
-                                if (next8 == 0x43) alarm = "Check";
-                                if (next8 == 0x4f) alarm = "Occlusion";
-                                if (next8 == 0x42) alarm = "Low Battery";
-                                if(next8 == 0x53) alarm = "Shutdown";
+                                if (cc == 0x43) alarm = "Check";
+                                if (cc == 0x4f) alarm = "Occlusion";
+                                if (cc == 0x42) alarm = "Low Battery";
+                                if(cc == 0x53) alarm = "Shutdown";
                                 record.setRecordAlarm(alarm);
 
                                 value = value / 100;
@@ -400,13 +399,13 @@ namespace Torvono
                                 records.Add(record);
                                 break;
                             case 11:
-                                dt = new DateTime(next2 + 2000, (int)next3, (int)next4, (int)next5, (int)next6, (int)next7);
+                                dt = new DateTime(yy + 2000, mm, dd, hh, mi, ss);
                                 record.setRecordDate(dt);
                                 String onoff = "Off";
                                 // For this layout only the on/off text is stored. "On" is set only
                                 // for byte 0x4f, and any other byte gives "Off".
                                 value = 0;
-                                if (next8 == 0x4f) onoff = "On";
+                                if (cc == 0x4f) onoff = "On";
 
                                 record.setStrRecordValue(onoff);
 
@@ -415,7 +414,7 @@ namespace Torvono
                                 records.Add(record);
                                 break;
                             case 12:
-                                dt = new DateTime(next2 + 2000, (int)next3, (int)next4, (int)next5, (int)next6, (int)next7);
+                                dt = new DateTime(yy + 2000, mm, dd, hh, mi, ss);
                                 record.setRecordDate(dt);
                                 value = value / 100;
                                 record.setRecordValue(value);
@@ -425,10 +424,10 @@ namespace Torvono
                                 records.Add(record);
                                 break;
                             case 13:
-                                dt = new DateTime(next2 + 2000, (int)next3, (int)next4, (int)next5, (int)next6, (int)next7);
+                                dt = new DateTime(yy + 2000, mm, dd, hh, mi, ss);
                                 record.setRecordDate(dt);
                                 // The last byte is kept as a character code, not as a number.
-                                record.setRecordCode((char) next8);
+                                record.setRecordCode((char) cc);
                                 value = value / 100;
                                 record.setRecordValue(value);
 
