@@ -67,11 +67,10 @@ namespace Torvono
                 checkBoxSync.Checked = true;
                 checkBoxSync.Invalidate();
 
-                // The flag is reused here to hold the device number check. A pump whose number
-                // differs from the one this dialog was opened for is refused before anything
-                // reaches the database, and the dialog ends with Cancel.
-                isOpen = pump.strDeviceNo.Equals(mDeviceNo);
-                if (!isOpen)
+                // A pump whose number differs from the one this dialog was opened for is refused
+                // before anything reaches the database, and the dialog ends with Cancel.
+                bool sameDevice = pump.strDeviceNo.Equals(mDeviceNo);
+                if (!sameDevice)
                 {
                     MessageBox.Show("[" + pump.strDeviceNo + "] " + Settings.Default.frmConnectMsg1);
                     DialogResult = DialogResult.Cancel;
