@@ -278,7 +278,7 @@ namespace Torvono
             this.Name = "SyncHistory";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Load += new System.EventHandler(this.SyncPump_Load);
+            this.Load += new System.EventHandler(this.SyncHistory_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.statusStrip1.ResumeLayout(false);

@@ -455,7 +455,7 @@ namespace Torvono
         /// Replaces the designer's default captions with the texts from settings, so every label
         /// follows the configured language.
         /// </summary>
-        private void SyncPump_Load(object sender, EventArgs e)
+        private void SyncHistory_Load(object sender, EventArgs e)
         {
 
             toolStripLabel1.Text = Settings.Default.frmSyncwithPump; 
