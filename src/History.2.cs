@@ -449,7 +449,7 @@ namespace Torvono
         /// Reloads only the alarms over the same whole-day range, using the FillByPatientID query
         /// in place of the descending one.
         /// </summary>
-        private void radioButton1_Click(object sender, System.EventArgs e)
+        private void radioDateTime_Click(object sender, System.EventArgs e)
         {
             DateTime dateTo = dateTimePickerTo.Value;
             DateTime dateFrom = dateTimePickerFrom.Value;
@@ -466,7 +466,7 @@ namespace Torvono
         /// Reloads alarms over the whole-day range with the descending query, the same query
         /// Retrieve uses.
         /// </summary>
-        private void radioButton2_Click(object sender, System.EventArgs e)
+        private void radioDateTimeDesc_Click(object sender, System.EventArgs e)
         {
             DateTime dateTo = dateTimePickerTo.Value;
             DateTime dateFrom = dateTimePickerFrom.Value;
@@ -480,17 +480,17 @@ namespace Torvono
         }
 
         /// <summary>
-        /// Behaves exactly like radioButton1.
+        /// Behaves exactly like radioDateTime_Click.
         /// </summary>
-        private void radioButton4_Click(object sender, System.EventArgs e)
+        private void radioAll_Click(object sender, System.EventArgs e)
         {
-            radioButton1_Click(sender, e);
+            radioDateTime_Click(sender, e);
         }
 
         /// <summary>
         /// Reloads only alarms stored with the value "Check" for the whole-day range.
         /// </summary>
-        private void radioButton3_Click(object sender, System.EventArgs e)
+        private void radioCheck_Click(object sender, System.EventArgs e)
         {
             DateTime dateTo = dateTimePickerTo.Value;
             DateTime dateFrom = dateTimePickerFrom.Value;

@@ -10,7 +10,7 @@ namespace Torvono
 {
     public partial class History : Form
     {
-        private void radioButton5_Click(object sender, EventArgs e)
+        private void radioOcclusion_Click(object sender, EventArgs e)
         {
             DateTime dt1 = dateTimePickerTo.Value;
             DateTime dt2 = dateTimePickerFrom.Value;
@@ -30,7 +30,7 @@ namespace Torvono
             Exec_Lang_Resource_Alarm();
         }
 
-        private void radioButton6_Click(object sender, EventArgs e)
+        private void radioLowBattery_Click(object sender, EventArgs e)
         {
             DateTime dt1 = dateTimePickerTo.Value;
             DateTime dt2 = dateTimePickerFrom.Value;
@@ -43,7 +43,7 @@ namespace Torvono
             Exec_Lang_Resource_Alarm();
         }
 
-        private void radioButton7_Click(object sender, EventArgs e)
+        private void radioShutdown_Click(object sender, EventArgs e)
         {
             DateTime dt1 = dateTimePickerTo.Value;
             DateTime dt2 = dateTimePickerFrom.Value;
@@ -80,7 +80,7 @@ namespace Torvono
         /// Each tab index maps to one print routine, so reordering the tabs changes which report is
         /// printed. An index outside 0 to 9 prints nothing.
         /// </summary>
-        private void w_Click(object sender, EventArgs e)
+        private void btnPrint_Click(object sender, EventArgs e)
         {
             switch (tabControl1.SelectedIndex)
             {

@@ -247,7 +247,7 @@ namespace Torvono
             m_Printer.ShowDialog();
         }
 
-        private void button1_Click(object sender, System.EventArgs e)
+        private void btnExcelExport_Click(object sender, System.EventArgs e)
         {
             // The dialog's own result is not checked. An empty FileName is the only sign that the
             // user cancelled, and it skips the export.

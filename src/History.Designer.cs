@@ -299,7 +299,7 @@ namespace Torvono
             this.btnExcelExport.TabIndex = 35;
             this.btnExcelExport.Text = "Excel Export";
             this.btnExcelExport.UseVisualStyleBackColor = true;
-            this.btnExcelExport.Click += new System.EventHandler(this.button1_Click);
+            this.btnExcelExport.Click += new System.EventHandler(this.btnExcelExport_Click);
             // 
             // btnPrint
             // 
@@ -310,7 +310,7 @@ namespace Torvono
             this.btnPrint.TabIndex = 34;
             this.btnPrint.Text = "Print";
             this.btnPrint.UseVisualStyleBackColor = true;
-            this.btnPrint.Click += new System.EventHandler(this.w_Click);
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // btnWeekPlus
             // 
@@ -446,7 +446,7 @@ namespace Torvono
             this.radioShutdown.TabIndex = 4;
             this.radioShutdown.Text = "Shutdown";
             this.radioShutdown.UseVisualStyleBackColor = true;
-            this.radioShutdown.Click += new System.EventHandler(this.radioButton7_Click);
+            this.radioShutdown.Click += new System.EventHandler(this.radioShutdown_Click);
             // 
             // radioLowBattery
             // 
@@ -457,7 +457,7 @@ namespace Torvono
             this.radioLowBattery.TabIndex = 3;
             this.radioLowBattery.Text = "Low Battery";
             this.radioLowBattery.UseVisualStyleBackColor = true;
-            this.radioLowBattery.Click += new System.EventHandler(this.radioButton6_Click);
+            this.radioLowBattery.Click += new System.EventHandler(this.radioLowBattery_Click);
             // 
             // radioOcclusion
             // 
@@ -468,7 +468,7 @@ namespace Torvono
             this.radioOcclusion.TabIndex = 2;
             this.radioOcclusion.Text = "Occlusion";
             this.radioOcclusion.UseVisualStyleBackColor = true;
-            this.radioOcclusion.Click += new System.EventHandler(this.radioButton5_Click);
+            this.radioOcclusion.Click += new System.EventHandler(this.radioOcclusion_Click);
             // 
             // radioCheck
             // 
@@ -479,7 +479,7 @@ namespace Torvono
             this.radioCheck.TabIndex = 1;
             this.radioCheck.Text = "Check";
             this.radioCheck.UseVisualStyleBackColor = true;
-            this.radioCheck.Click += new System.EventHandler(this.radioButton3_Click);
+            this.radioCheck.Click += new System.EventHandler(this.radioCheck_Click);
             // 
             // radioAll
             // 
@@ -492,7 +492,7 @@ namespace Torvono
             this.radioAll.TabStop = true;
             this.radioAll.Text = "All";
             this.radioAll.UseVisualStyleBackColor = true;
-            this.radioAll.Click += new System.EventHandler(this.radioButton4_Click);
+            this.radioAll.Click += new System.EventHandler(this.radioAll_Click);
             // 
             // grpOrderBy
             // 
@@ -517,7 +517,7 @@ namespace Torvono
             this.radioDateTimeDesc.TabStop = true;
             this.radioDateTimeDesc.Text = "Date Time Desc";
             this.radioDateTimeDesc.UseVisualStyleBackColor = true;
-            this.radioDateTimeDesc.Click += new System.EventHandler(this.radioButton2_Click);
+            this.radioDateTimeDesc.Click += new System.EventHandler(this.radioDateTimeDesc_Click);
             // 
             // radioDateTime
             // 
@@ -528,7 +528,7 @@ namespace Torvono
             this.radioDateTime.TabIndex = 0;
             this.radioDateTime.Text = "Date Time";
             this.radioDateTime.UseVisualStyleBackColor = true;
-            this.radioDateTime.Click += new System.EventHandler(this.radioButton1_Click);
+            this.radioDateTime.Click += new System.EventHandler(this.radioDateTime_Click);
             // 
             // dataGridViewAlarm
             // 
