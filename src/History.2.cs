@@ -58,7 +58,7 @@ namespace Torvono
             {
                 for (int i = 0; i < torvonoDataSet.BloodGlucoses.Count; i++)
                 {
-                    double d = (Double)torvonoDataSet.BloodGlucoses[i].amount;
+                    double d = torvonoDataSet.BloodGlucoses[i].amount;
                     // When glucoseUnit is 1, readings are divided by 18 and rounded to one
                     // decimal, so 180 becomes 10.0. This changes the rows of the table bound to
                     // the glucose grid.
@@ -102,7 +102,7 @@ namespace Torvono
             {
                 HistoryRecord record = new HistoryRecord();
                 record.setRecordDate(this.torvonoDataSet.BasalHour[i].onDate);
-                record.setRecordValue((Double)this.torvonoDataSet.BasalHour[i].amount);
+                record.setRecordValue(this.torvonoDataSet.BasalHour[i].amount);
                 alBasalList.Add(record);
             }
 
@@ -162,7 +162,7 @@ namespace Torvono
             {
                 HistoryRecord record = new HistoryRecord();
                 record.setRecordDate(gluco_sum[i].onDate);
-                record.setRecordValue((Double)gluco_sum[i].amount);
+                record.setRecordValue(gluco_sum[i].amount);
 
                 if (Settings.Default.glucoseUnit == 1)
                 {
@@ -194,7 +194,7 @@ namespace Torvono
             {
                 HistoryRecord record = new HistoryRecord();
                 record.setRecordDate(this.torvonoDataSet.Carbohydrates[i].onDate);
-                record.setRecordValue((Double)this.torvonoDataSet.Carbohydrates[i].amount);
+                record.setRecordValue(this.torvonoDataSet.Carbohydrates[i].amount);
                 alCarboList.Add(record);
             }
 
@@ -217,7 +217,7 @@ namespace Torvono
             {
                 HistoryRecord record = new HistoryRecord();
                 record.setRecordDate(this.torvonoDataSet.Bolus[i].onDate);
-                record.setRecordValue((Double)this.torvonoDataSet.Bolus[i].amount);
+                record.setRecordValue(this.torvonoDataSet.Bolus[i].amount);
                 alBolusList.Add(record);
             }
 

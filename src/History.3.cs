@@ -131,7 +131,7 @@ namespace Torvono
             // A fresh dataset is built for each print, so rows from earlier prints never carry
             // over.
             dsHistory ds = new dsHistory();
-            DataTable dt = (DataTable)ds.Tables["dtAlarms"];
+            DataTable dt = ds.Tables["dtAlarms"];
 
             for (int i = 0; i < dg.Rows.Count; i++) {
 
@@ -183,7 +183,7 @@ namespace Torvono
             if (dg.Rows.Count <= 0) return;
 
             dsHistory ds = new dsHistory();
-            DataTable dt = (DataTable)ds.Tables["dtBloodGlucose"];
+            DataTable dt = ds.Tables["dtBloodGlucose"];
 
             for (int i = 0; i < dg.Rows.Count; i++) {
 
@@ -222,7 +222,7 @@ namespace Torvono
             if (dg.Rows.Count <= 0) return;
 
             dsHistory ds = new dsHistory();
-            DataTable dt = (DataTable)ds.Tables["dtBolus"];
+            DataTable dt = ds.Tables["dtBolus"];
 
             for (int i = 0; i < dg.Rows.Count; i++)
             {
@@ -264,7 +264,7 @@ namespace Torvono
             if (dg.Rows.Count <= 0) return;
 
             dsHistory ds = new dsHistory();
-            DataTable dt = (DataTable)ds.Tables["dtBasal"];
+            DataTable dt = ds.Tables["dtBasal"];
 
             for (int i = 0; i < dg.Rows.Count; i++)
             {
@@ -303,7 +303,7 @@ namespace Torvono
             if (dg.Rows.Count <= 0) return;
 
             dsHistory ds = new dsHistory();
-            DataTable dt = (DataTable)ds.Tables["dtCarbohydrate"];
+            DataTable dt = ds.Tables["dtCarbohydrate"];
 
             for (int i = 0; i < dg.Rows.Count; i++)
             {
@@ -342,7 +342,7 @@ namespace Torvono
             if (dg.Rows.Count <= 0) return;
 
             dsHistory ds = new dsHistory();
-            DataTable dt = (DataTable)ds.Tables["dtDailyTotal"];
+            DataTable dt = ds.Tables["dtDailyTotal"];
 
             for (int i = 0; i < dg.Rows.Count; i++)
             {
@@ -385,7 +385,7 @@ namespace Torvono
             if (dg.Rows.Count <= 0) return;
 
             dsHistory ds = new dsHistory();
-            DataTable dt = (DataTable)ds.Tables["dtSuspend"];
+            DataTable dt = ds.Tables["dtSuspend"];
             
             for (int i = 0; i < dg.Rows.Count; i++)
             {
@@ -424,7 +424,7 @@ namespace Torvono
             if (dg.Rows.Count <= 0) return;
 
             dsHistory ds = new dsHistory();
-            DataTable dt = (DataTable)ds.Tables["dtDailyOverview"];
+            DataTable dt = ds.Tables["dtDailyOverview"];
             
             for (int i = 0; i < dg.Rows.Count; i++)
             {
@@ -511,7 +511,7 @@ namespace Torvono
             if (dg.Rows.Count <= 0) return;
 
             dsHistory ds = new dsHistory();
-            DataTable dt = (DataTable)ds.Tables["dtRefill"];
+            DataTable dt = ds.Tables["dtRefill"];
             
             for (int i = 0; i < dg.Rows.Count; i++)
             {
