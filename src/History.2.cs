@@ -62,7 +62,7 @@ namespace Torvono
                     // When glucoseUnit is 1, readings are divided by 18 and rounded to one
                     // decimal, so 180 becomes 10.0. This changes the rows of the table bound to
                     // the glucose grid.
-                    if (Settings.Default.glucoseUnit == 1)
+                    if (Settings.Default.glucoseUnit == (int)GlucoseUnit.MmolUnit)
                     {
                         d = Math.Round(d / 18, 1);
                         torvonoDataSet.BloodGlucoses[i].amount = d;
@@ -164,7 +164,7 @@ namespace Torvono
                 record.setRecordDate(gluco_sum[i].onDate);
                 record.setRecordValue(gluco_sum[i].amount);
 
-                if (Settings.Default.glucoseUnit == 1)
+                if (Settings.Default.glucoseUnit == (int)GlucoseUnit.MmolUnit)
                 {
                     double d = record.getRecordValue();
                     d = Math.Round(d / 18, 1);

@@ -60,7 +60,7 @@ namespace Torvono
             String m_sUnit = "";
             // A glucoseUnit setting of 1 selects mmol/L. Any other value, including 0, falls back
             // to mg/dL.
-            if (Torvono.Properties.Settings.Default.glucoseUnit == 1)
+            if (Torvono.Properties.Settings.Default.glucoseUnit == (int)Torvono.Record.GlucoseUnit.MmolUnit)
             {
                 m_sUnit = " (mmol/L)";
             }
@@ -182,7 +182,7 @@ namespace Torvono
             // methods.
             tObject = Refreport.ReportDefinition.ReportObjects["Text18"] as CrystalDecisions.CrystalReports.Engine.TextObject;
             String m_sUnit = "";
-            if (Torvono.Properties.Settings.Default.glucoseUnit == 1)
+            if (Torvono.Properties.Settings.Default.glucoseUnit == (int)Torvono.Record.GlucoseUnit.MmolUnit)
             {
                 m_sUnit = " (mmol/L)";
             }

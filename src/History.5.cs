@@ -296,7 +296,7 @@ namespace Torvono {
               writer.WriteStartRow();
               String sGlucose = "";
               // A glucoseUnit of 1 labels the column mmol/L; any other value labels it mg/dL.
-              if (Properties.Settings.Default.glucoseUnit == 1) { sGlucose = "(mmol/L)"; } else { sGlucose = "(mg/dL)"; }
+              if (Properties.Settings.Default.glucoseUnit == (int)Record.GlucoseUnit.MmolUnit) { sGlucose = "(mmol/L)"; } else { sGlucose = "(mg/dL)"; }
               writer.WriteExcelUnstyledCell(Properties.Settings.Default.frmBG + sGlucose);
               // Each slot label is followed by two empty cells, so it sits over its three data
               // columns. That gives 1 glucose column plus 5 × 3 slot columns, which matches the 16
