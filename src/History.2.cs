@@ -73,21 +73,21 @@ namespace Torvono
             torvonoDataSet.BolusDataTable blsData = bolusTableAdapter.GetDataByPatientIDDesc(mPatientID, dtFrom, dtTo);
             if (blsData.Count > 0)
             {
-                byte caution = 0;
+                byte twoDecimals = 0;
                 for (int i = 0; i < blsData.Count; i++)
                 {
                     // Scaling by 100 and taking the last digit detects a second decimal place. For
                     // example, 1.25 gives 125 and remainder 5, so the column shows two decimals.
                     // 1.20 gives 120 and remainder 0, so one decimal is enough. The cast
                     // truncates, so only the first two decimals are looked at.
-                    int aryZed = (int)(blsData[i].amount * 100);
-                    if ((aryZed % 10) > 0)
-                        caution = 1;
+                    int hundredths = (int)(blsData[i].amount * 100);
+                    if ((hundredths % 10) > 0)
+                        twoDecimals = 1;
                 }
 
                 // The format is only changed when rows exist. With an empty result the column
                 // keeps whatever format it had before.
-                if (caution == 1)
+                if (twoDecimals == 1)
                 {
                     dataGridViewBolus.Columns[3].DefaultCellStyle.Format = "#0.#0";
                 }
@@ -123,11 +123,11 @@ namespace Torvono
                 ((BasalDailyMaster)alBasalDailyMaster[dy]).Add(t);
             }
 
-            torvonoDataSet.BasalHourDataTable basal_sum = basalHourTableAdapter.GetDataByPatientIDDesc(mPatientID, dtFrom, dtTo);
-            dataGridViewBasal.DataSource = basal_sum;
+            torvonoDataSet.BasalHourDataTable basalData = basalHourTableAdapter.GetDataByPatientIDDesc(mPatientID, dtFrom, dtTo);
+            dataGridViewBasal.DataSource = basalData;
 
-            torvonoDataSet.CarbohydratesDataTable carbo_sum = carbohydratesTableAdapter.GetDataByPatientIDDesc(mPatientID, dtFrom, dtTo);
-            dataGridViewCarbo.DataSource = carbo_sum;
+            torvonoDataSet.CarbohydratesDataTable carboData = carbohydratesTableAdapter.GetDataByPatientIDDesc(mPatientID, dtFrom, dtTo);
+            dataGridViewCarbo.DataSource = carboData;
 
             dailyTableAdapter.FillByPatientIDDesc(this.torvonoDataSet.Daily, mPatientID, dtFrom, dtTo);
             suspendsTableAdapter.FillByPatientIDDesc(this.torvonoDataSet.Suspends, mPatientID, dtFrom, dtTo);
@@ -157,12 +157,12 @@ namespace Torvono
 
             // The daily statistics read a separately fetched table. The unit conversion is
             // therefore applied again here, and it is not applied twice to the same value.
-            torvonoDataSet.BloodGlucosesDataTable gluco_sum = bloodGlucosesTableAdapter.GetDataByPatientID(mPatientID, dtFrom, dtTo);
-            for (int i = 0; i < gluco_sum.Count; i++)
+            torvonoDataSet.BloodGlucosesDataTable glucoData = bloodGlucosesTableAdapter.GetDataByPatientID(mPatientID, dtFrom, dtTo);
+            for (int i = 0; i < glucoData.Count; i++)
             {
                 HistoryRecord record = new HistoryRecord();
-                record.setRecordDate(gluco_sum[i].onDate);
-                record.setRecordValue(gluco_sum[i].amount);
+                record.setRecordDate(glucoData[i].onDate);
+                record.setRecordValue(glucoData[i].amount);
 
                 if (Settings.Default.glucoseUnit == (int)GlucoseUnit.MmolUnit)
                 {
