@@ -12,14 +12,14 @@ namespace Torvono
     {
         private void radioOcclusion_Click(object sender, EventArgs e)
         {
-            DateTime dt1 = dateTimePickerTo.Value;
-            DateTime dt2 = dateTimePickerFrom.Value;
+            DateTime dateTo = dateTimePickerTo.Value;
+            DateTime dateFrom = dateTimePickerFrom.Value;
 
             // The start is pinned to midnight and the end to 23:59:59, so the filter covers whole
             // calendar days whatever time the pickers hold. Picking the same day in both gives
             // that one full day. The bounds are passed as given and never swapped.
-            DateTime dDateFr = new DateTime(dt2.Year, dt2.Month, dt2.Day, 0, 0, 0);
-            DateTime dDateTo = new DateTime(dt1.Year, dt1.Month, dt1.Day, 23, 59, 59);
+            DateTime dDateFr = new DateTime(dateFrom.Year, dateFrom.Month, dateFrom.Day, 0, 0, 0);
+            DateTime dDateTo = new DateTime(dateTo.Year, dateTo.Month, dateTo.Day, 23, 59, 59);
 
             // The alarm type string is passed to the query as a literal. It must match the type
             // text stored with the alarm records or the grid comes back empty.
@@ -32,11 +32,11 @@ namespace Torvono
 
         private void radioLowBattery_Click(object sender, EventArgs e)
         {
-            DateTime dt1 = dateTimePickerTo.Value;
-            DateTime dt2 = dateTimePickerFrom.Value;
+            DateTime dateTo = dateTimePickerTo.Value;
+            DateTime dateFrom = dateTimePickerFrom.Value;
 
-            DateTime dDateFr = new DateTime(dt2.Year, dt2.Month, dt2.Day, 0, 0, 0);
-            DateTime dDateTo = new DateTime(dt1.Year, dt1.Month, dt1.Day, 23, 59, 59);
+            DateTime dDateFr = new DateTime(dateFrom.Year, dateFrom.Month, dateFrom.Day, 0, 0, 0);
+            DateTime dDateTo = new DateTime(dateTo.Year, dateTo.Month, dateTo.Day, 23, 59, 59);
 
             alarmsTableAdapter.FillByAlarm(this.torvonoDataSet.Alarms, mPatientID, dDateFr, dDateTo, "Low Battery");
 
@@ -45,11 +45,11 @@ namespace Torvono
 
         private void radioShutdown_Click(object sender, EventArgs e)
         {
-            DateTime dt1 = dateTimePickerTo.Value;
-            DateTime dt2 = dateTimePickerFrom.Value;
+            DateTime dateTo = dateTimePickerTo.Value;
+            DateTime dateFrom = dateTimePickerFrom.Value;
 
-            DateTime dDateFr = new DateTime(dt2.Year, dt2.Month, dt2.Day, 0, 0, 0);
-            DateTime dDateTo = new DateTime(dt1.Year, dt1.Month, dt1.Day, 23, 59, 59);
+            DateTime dDateFr = new DateTime(dateFrom.Year, dateFrom.Month, dateFrom.Day, 0, 0, 0);
+            DateTime dDateTo = new DateTime(dateTo.Year, dateTo.Month, dateTo.Day, 23, 59, 59);
 
             alarmsTableAdapter.FillByAlarm(this.torvonoDataSet.Alarms, mPatientID, dDateFr, dDateTo, "Shutdown");
 
