@@ -246,8 +246,8 @@ namespace Torvono
             TextObject txtTitleType = rpt.ReportDefinition.ReportObjects["Text2"] as TextObject;
             txtTitleType.Text = Torvono.Properties.Settings.Default.frmType;
 
-            TextObject txtTitleValue = rpt.ReportDefinition.ReportObjects["Text3"] as TextObject;
-            txtTitleValue.Text = Torvono.Properties.Settings.Default.frmDuration;
+            TextObject txtTitleDuration = rpt.ReportDefinition.ReportObjects["Text3"] as TextObject;
+            txtTitleDuration.Text = Torvono.Properties.Settings.Default.frmDuration;
 
             History_Print frm = new History_Print();
 
@@ -405,8 +405,8 @@ namespace Torvono
             TextObject txtTitleDatetime = rpt.ReportDefinition.ReportObjects["Text1"] as TextObject;
             txtTitleDatetime.Text = Torvono.Properties.Settings.Default.frmDateTime;
 
-            TextObject txtTitleCarbo = rpt.ReportDefinition.ReportObjects["Text2"] as TextObject;
-            txtTitleCarbo.Text = Torvono.Properties.Settings.Default.frmSuspended;
+            TextObject txtTitleValue = rpt.ReportDefinition.ReportObjects["Text2"] as TextObject;
+            txtTitleValue.Text = Torvono.Properties.Settings.Default.frmSuspended;
 
             History_Print frm = new History_Print();
 
@@ -531,8 +531,8 @@ namespace Torvono
             TextObject txtTitleDatetime = rpt.ReportDefinition.ReportObjects["Text1"] as TextObject;
             txtTitleDatetime.Text = Torvono.Properties.Settings.Default.frmDateTime;
 
-            TextObject txtTitleCarbo = rpt.ReportDefinition.ReportObjects["Text2"] as TextObject;
-            txtTitleCarbo.Text = Torvono.Properties.Settings.Default.frmValue;
+            TextObject txtTitleValue = rpt.ReportDefinition.ReportObjects["Text2"] as TextObject;
+            txtTitleValue.Text = Torvono.Properties.Settings.Default.frmValue;
 
             History_Print frm = new History_Print();
 
