@@ -264,14 +264,14 @@ namespace Torvono
         /// timeDinner, so with ordered limits every hour falls into exactly one period. With limits
         /// 6, 10, 14 and 19, a 10:30 reading has hour 10 and counts as Lunch, not Breakfast. If the
         /// limits are not in ascending order, a middle range is empty and its records go uncounted.
-        /// An unknown param matches nothing.
+        /// An unknown meal matches nothing.
         /// </summary>
-        private bool valid(HistoryRecord record, byte param)
+        private bool valid(HistoryRecord record, byte meal)
         {
             int hour = record.getRecordDate().Hour;
             bool isTime = false;
 
-            switch (param)
+            switch (meal)
             {
                 case (byte)Meals.Dawn:
                     if (hour < Torvono.Properties.Settings.Default.timeDawn)
@@ -303,10 +303,10 @@ namespace Torvono
         /// of the same filter, so both walk the list with identical criteria. Values 4, 6 and 8
         /// give 18 / 3 = 6.
         /// </summary>
-        public double getAvg(byte wparam, byte param)
+        public double getAvg(byte source, byte meal)
         {
-            int count = getCount(wparam, param);
-            double sum = getSum(wparam, param);
+            int count = getCount(source, meal);
+            double sum = getSum(source, meal);
 
             // Without this guard an empty period would divide 0.0 by 0 and yield NaN. Returning 0
             // keeps the statistics cells numeric.
@@ -316,25 +316,25 @@ namespace Torvono
         }
         #endregion
         #region getMax
-        public double getMax(byte wparam, byte param)
+        public double getMax(byte source, byte meal)
         {
             // Starts at 0 and only grows, so a period with no records, or with only values at or
             // below 0, reports 0. For example, readings of 5.2 and 7.9 in a period give 7.9.
             double max = 0.0f;
             ArrayList list = new ArrayList();
 
-            // Any wparam other than BG or Carbo falls through to the bolus list. An unexpected
+            // Any source other than BG or Carbo falls through to the bolus list. An unexpected
             // code therefore reads bolus data instead of failing.
-            if ((Param)wparam == Param.BG)
+            if ((Param)source == Param.BG)
                 list = alGlucoseList;
-            else if ((Param)wparam == Param.Carbo)
+            else if ((Param)source == Param.Carbo)
                 list = alCarboList;
             else
                 list = alBolusList;
 
             foreach (HistoryRecord record in list)
             {
-                if (valid(record, param) == true)
+                if (valid(record, meal) == true)
                 {
                     if (max < record.getRecordValue())
                     {
@@ -347,7 +347,7 @@ namespace Torvono
         }
         #endregion
         #region getMin
-        public double getMin(byte wparam, byte param)
+        public double getMin(byte source, byte meal)
         {
             // Starts at 0 but is replaced by the first matching value, tracked through cnt. That
             // way a period holding only positive values does not report 0 as its minimum. With no
@@ -358,16 +358,16 @@ namespace Torvono
 
             // Same list choice as getMax, getSum and getCount. The four helpers must stay in step,
             // or avg, min and max would describe different data.
-            if ((Param)wparam == Param.BG)
+            if ((Param)source == Param.BG)
                 list = alGlucoseList;
-            else if ((Param)wparam == Param.Carbo)
+            else if ((Param)source == Param.Carbo)
                 list = alCarboList;
             else
                 list = alBolusList;
 
             foreach (HistoryRecord record in list )
             {
-                if (valid(record, param) == true)
+                if (valid(record, meal) == true)
                 {
                     // The first record in the period seeds the minimum. The comparison below only
                     // runs once a real value is in hand.
@@ -394,21 +394,21 @@ namespace Torvono
         /// Total of the values in one list that fall in the given meal period. It is 0 when nothing
         /// matches.
         /// </summary>
-        public double getSum(byte wparam, byte param)
+        public double getSum(byte source, byte meal)
         {
             double sum = 0.0f;
             ArrayList list = new ArrayList();
 
-            if ((Param)wparam == Param.BG)
+            if ((Param)source == Param.BG)
                 list = alGlucoseList;
-            else if ((Param)wparam == Param.Carbo)
+            else if ((Param)source == Param.Carbo)
                 list = alCarboList;
             else
                 list = alBolusList;
 
             foreach (HistoryRecord record in list)
             {
-                if (valid(record, param) == true)
+                if (valid(record, meal) == true)
                 {
                     sum += record.getRecordValue();
                 }
@@ -421,21 +421,21 @@ namespace Torvono
         /// Number of records in the chosen list that fall in the given meal period. getAvg uses it
         /// as the divisor.
         /// </summary>
-        public int getCount(byte wparam, byte param)
+        public int getCount(byte source, byte meal)
         {
             int count = 0;
             ArrayList list = new ArrayList();
 
-            if ((Param)wparam == Param.BG)
+            if ((Param)source == Param.BG)
                 list = alGlucoseList;
-            else if ((Param)wparam == Param.Carbo)
+            else if ((Param)source == Param.Carbo)
                 list = alCarboList;
             else
                 list = alBolusList;
 
             foreach (HistoryRecord record in list)
             {
-                if (valid(record, param) == true) 
+                if (valid(record, meal) == true) 
                 {
                     count++;
                 }
