@@ -47,7 +47,7 @@ namespace Torvono
         }
 
         double mMax = 0;
-        double[] maGlucose = new double[24];
+        double[] maInsulin = new double[24];
         int[] miCount = new int[24];
 
         private void BloodGlocose_Load(object sender, EventArgs e)
@@ -372,7 +372,7 @@ namespace Torvono
         {
             // These arrays are reset on every retrieve, because they accumulate sums by hour of
             // day (index 0–23).
-            maGlucose = new double[24];
+            maInsulin = new double[24];
             miCount = new int[24];
 
            
@@ -412,7 +412,7 @@ namespace Torvono
                     // Basal amounts are summed per hour of day across all days. Bolus amounts are
                     // added to the same buckets below, and the total is divided by the day count
                     // later.
-                    maGlucose[hour] = maGlucose[hour] + this.torvonoDataSet.BasalHour[i].amount;
+                    maInsulin[hour] = maInsulin[hour] + this.torvonoDataSet.BasalHour[i].amount;
 
                 }
             }
@@ -429,7 +429,7 @@ namespace Torvono
                 {
                     HistoryRecord record = new HistoryRecord(); 
                     int hour = this.torvonoDataSet.Bolus[i].onDate.Hour;
-                    maGlucose[hour] = maGlucose[hour] + this.torvonoDataSet.Bolus[i].amount;
+                    maInsulin[hour] = maInsulin[hour] + this.torvonoDataSet.Bolus[i].amount;
 
 
                     // 스텝!
@@ -615,7 +615,7 @@ namespace Torvono
                 {
                     // The hourly sums become an average per day, e.g. 14 u in hour 8 over 7 days
                     // gives 2 u. iDayCnt is at least 1 here.
-                    if(iDayCnt>0) maGlucose[i] = maGlucose[i] / iDayCnt;
+                    if(iDayCnt>0) maInsulin[i] = maInsulin[i] / iDayCnt;
                 }
 
                 
@@ -685,7 +685,7 @@ namespace Torvono
                                 // One step point per hour from midnight of dateStart, with the
                                 // averaged sum for that hour.
                                 this.chartStandardDay.Data.X[i, j] = dtT.AddHours(j).ToOADate();
-                                this.chartStandardDay.Data.Y[i, j] = maGlucose[j];
+                                this.chartStandardDay.Data.Y[i, j] = maInsulin[j];
                             }
                         }
                 
