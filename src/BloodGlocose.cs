@@ -85,7 +85,7 @@ namespace Torvono
                 if (c["bgHigh"] != DBNull.Value)
                 {
                     Properties.Settings.Default.glucoseNormalHigh = (double)c["bgHigh"];
-                    if (Torvono.Properties.Settings.Default.glucoseUnit == 1)
+                    if (Torvono.Properties.Settings.Default.glucoseUnit == (int)GlucoseUnit.MmolUnit)
                     {
                         // The stored limit is in mg/dL. Dividing by 18 and rounding to one decimal
                         // converts it to mmol/L, e.g. 160 / 18 = 8.888… → 8.9.
@@ -94,7 +94,7 @@ namespace Torvono
                 }
                 else
                 {
-                    if (Torvono.Properties.Settings.Default.glucoseUnit == 1)
+                    if (Torvono.Properties.Settings.Default.glucoseUnit == (int)GlucoseUnit.MmolUnit)
                     {
                         // Default high limit for mmol/L: 160 mg/dL / 18 rounds to 8.9, which
                         // matches the 160 used for mg/dL.
@@ -111,14 +111,14 @@ namespace Torvono
                 if (c["bgLow"] != DBNull.Value)
                 {
                     Properties.Settings.Default.glucoseNormalLow = (double)c["bgLow"];
-                    if (Torvono.Properties.Settings.Default.glucoseUnit == 1)
+                    if (Torvono.Properties.Settings.Default.glucoseUnit == (int)GlucoseUnit.MmolUnit)
                     {
                         Properties.Settings.Default.glucoseNormalLow = Math.Round(Properties.Settings.Default.glucoseNormalLow / 18, 1);
                     }
                 }
                 else
                 {
-                    if (Torvono.Properties.Settings.Default.glucoseUnit == 1)
+                    if (Torvono.Properties.Settings.Default.glucoseUnit == (int)GlucoseUnit.MmolUnit)
                     {
                         // Default low limit for mmol/L: 70 mg/dL / 18 rounds to 3.9, which matches
                         // the 70 used for mg/dL.
@@ -138,7 +138,7 @@ namespace Torvono
 
                 // This branch runs when there is no configuration row or a column cannot be cast.
                 // It falls back to mg/dL with 70 and 160, so the unit and the limits still agree.
-                Properties.Settings.Default.glucoseUnit = 0;
+                Properties.Settings.Default.glucoseUnit = (int)GlucoseUnit.MgdlUnit;
                 Properties.Settings.Default.glucoseNormalLow = 70;
                 Properties.Settings.Default.glucoseNormalHigh = 160;
              }
@@ -170,7 +170,7 @@ namespace Torvono
 
             // 단위에 따른 설정
             this.dataGridViewBG.Columns[0].HeaderText = Torvono.Properties.Settings.Default.frmDateTime;
-            if (Torvono.Properties.Settings.Default.glucoseUnit == 1)
+            if (Torvono.Properties.Settings.Default.glucoseUnit == (int)GlucoseUnit.MmolUnit)
             {
                 this.dataGridViewBG.Columns[1].HeaderText = Torvono.Properties.Settings.Default.frmBG + " (mmol/L)";
                 this.dataGridViewBG.Columns[1].DefaultCellStyle.Format = "##0.0";
@@ -272,7 +272,7 @@ namespace Torvono
             this.chartCombination.Series[0].AxisX.Title.Text = Torvono.Properties.Settings.Default.frmDate;
             this.chartCombination.AxisX.LabelsFormat.Format = AxisFormat.DateTime;
 
-            if (Torvono.Properties.Settings.Default.glucoseUnit == 1)
+            if (Torvono.Properties.Settings.Default.glucoseUnit == (int)GlucoseUnit.MmolUnit)
             {
                 chartStandardDay.ToolTipFormat = "%x : %v %s";
                 this.chartStandardDay.Series[0].AxisY.Title.Text = Torvono.Properties.Settings.Default.frmBG + " (mmol/L)";
@@ -479,7 +479,7 @@ namespace Torvono
                     // and also written back into the dataset row, so everything read from the
                     // table afterwards is already converted.
                     double value = this.torvonoDataSet.BloodGlucoses[i].amount;
-                    if (Torvono.Properties.Settings.Default.glucoseUnit == 1) {
+                    if (Torvono.Properties.Settings.Default.glucoseUnit == (int)GlucoseUnit.MmolUnit) {
                         value = Math.Round(value / 18, 1);
                         this.torvonoDataSet.BloodGlucoses[i].amount = value;
                     }
@@ -549,7 +549,7 @@ namespace Torvono
                 // yet and are converted separately below.
                 torvonoDataSet.BloodGlucosesDataTable dt = bloodGlucosesTableAdapter.GetDataByPatientIDDesc(this.mPatientID, dateStart, dateEnd);
 
-                if (Properties.Settings.Default.glucoseUnit == 1)
+                if (Properties.Settings.Default.glucoseUnit == (int)GlucoseUnit.MmolUnit)
                 {
                     if (dt.Count > 0)
                     {
@@ -582,7 +582,7 @@ namespace Torvono
 
 
 
-                if (Torvono.Properties.Settings.Default.glucoseUnit == 1)
+                if (Torvono.Properties.Settings.Default.glucoseUnit == (int)GlucoseUnit.MmolUnit)
                 {
                     chartStandardDay.AxisY.Max = 28;
                     chartStandardDay.AxisY.Min =0;
