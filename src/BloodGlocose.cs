@@ -523,7 +523,7 @@ namespace Torvono
                 }
 
 
-                int cnt1 = 0, cnt2 = 0, cnt3 = 0;
+                int highCnt = 0, normalCnt = 0, lowCnt = 0;
          
                 // At most 12 pies are drawn. For longer ranges only the last 12 days are shown.
                 if(iDayCnt > 12) chartPieGlucose.Data.Series = 12; 
@@ -534,15 +534,15 @@ namespace Torvono
                 for (int i = 0, j = iDayCnt-1; i < 12 && j >= 0; i++, j--)
                 {
                     GlucoseDailyMaster gdm = (GlucoseDailyMaster)alDaily[j];
-                    cnt1 = gdm.getGlucoseControlCnt(5, 4);
-                    cnt2 = gdm.getGlucoseControlCnt(5, 3);
-                    cnt3 = gdm.getGlucoseControlCnt(5, 2);
+                    highCnt = gdm.getGlucoseControlCnt(5, 4);
+                    normalCnt = gdm.getGlucoseControlCnt(5, 3);
+                    lowCnt = gdm.getGlucoseControlCnt(5, 2);
                     chartPieGlucose.Series[i].Text = gdm.getRecordDate().ToString("MM-dd");
                     // The count from argument 2 goes to Low, argument 3 to Normal and argument 4
                     // to High, following the label order set in initChart.
-                    chartPieGlucose.Data.Y[i, 0] = cnt3;
-                    chartPieGlucose.Data.Y[i, 1] = cnt2;
-                    chartPieGlucose.Data.Y[i, 2] = cnt1;
+                    chartPieGlucose.Data.Y[i, 0] = lowCnt;
+                    chartPieGlucose.Data.Y[i, 1] = normalCnt;
+                    chartPieGlucose.Data.Y[i, 2] = highCnt;
                 }
 
                 // The grid uses its own descending query, so these rows have not been converted
