@@ -555,18 +555,18 @@ namespace Torvono
                     {
                         for (int i = 0; i < dt.Count; i++)
                         {
-                            Double unit = (double)dt[i].amount;
+                            Double amount = dt[i].amount;
 
                             // Converts to mmol/L and rounds to one decimal, as the charts do: 160 /
                             // 18 = 8.888…, times 10 = 88.88, rounded gives 89, divided by 10 gives
                             // 8.9.
-                            unit = unit / 18;
-                            unit = unit * 10;
-                            int unit1 = (int)Math.Round(unit);
-                            unit = unit1;
-                            unit = unit / 10;
+                            amount = amount / 18;
+                            amount = amount * 10;
+                            int tenths = (int)Math.Round(amount);
+                            amount = tenths;
+                            amount = amount / 10;
 
-                            dt[i].amount = unit;
+                            dt[i].amount = amount;
                         }
                     }
                 }
@@ -722,7 +722,7 @@ namespace Torvono
                     this.alCarboList.Add(record);
 
                     // 최소값 찾기
-                    if ((double)this.torvonoDataSet.Carbohydrates[i].amount < dMin) dMin = (double)this.torvonoDataSet.Carbohydrates[i].amount;
+                    if (this.torvonoDataSet.Carbohydrates[i].amount < dMin) dMin = this.torvonoDataSet.Carbohydrates[i].amount;
 
                 }
                 iStep = 0;
