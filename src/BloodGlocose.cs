@@ -422,7 +422,7 @@ namespace Torvono
             {
                 // new DateTime() is DateTime.MinValue, so the first bolus row never matches and
                 // always starts a new entry.
-                DateTime st = new DateTime();
+                DateTime lastDate = new DateTime();
                 int cnt = 0;
 
                 for (int i = 0; i < this.torvonoDataSet.Bolus.Count; i++)
@@ -433,7 +433,7 @@ namespace Torvono
 
 
                     // 스텝!
-                            if (st == this.torvonoDataSet.Bolus[i].onDate)
+                            if (lastDate == this.torvonoDataSet.Bolus[i].onDate)
                             {
                                 record = (HistoryRecord)this.alBolusStepList[cnt - 1];
                                 record.setRecordValue(record.getRecordValue() + this.torvonoDataSet.Bolus[i].amount);
@@ -443,7 +443,7 @@ namespace Torvono
                                 record.setRecordDate(this.torvonoDataSet.Bolus[i].onDate);
                                 record.setRecordValue(this.torvonoDataSet.Bolus[i].amount);
                                 this.alBolusStepList.Add(record);
-                                st = this.torvonoDataSet.Bolus[i].onDate;
+                                lastDate = this.torvonoDataSet.Bolus[i].onDate;
                                 cnt++;
                             }
                            
