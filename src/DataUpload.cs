@@ -94,23 +94,21 @@ namespace Torvono
 							{
 								MessageBox.Show(ex.Message);
 							}
-							int value = i * 100 / this.torvonoDataSet.Patients.Count;
-							progressBar.Value = value;
+							progressBar.Value = i * 100 / this.torvonoDataSet.Patients.Count;
 						}
 						mySqlTransaction.Commit();
 					}
-					catch (Exception ex2)
+					catch (Exception ex)
 					{
 						mySqlTransaction.Rollback();
-						Console.WriteLine(ex2.Message);
-						throw ex2;
+						Console.WriteLine(ex.Message);
+						throw ex;
 					}
 				}
-				catch (Exception ex3)
+				catch (Exception ex)
 				{
-					Exception ex4 = ex3;
-					Console.WriteLine(ex4.Message);
-					throw ex4;
+					Console.WriteLine(ex.Message);
+					throw ex;
 				}
 			}
 			finally
@@ -193,9 +191,9 @@ namespace Torvono
 					dataSet2.Clear();
 					sqlCeDataAdapter.Fill(dataSet2);
 				}
-				catch (Exception ex2)
+				catch (Exception ex)
 				{
-					throw ex2;
+					throw ex;
 				}
 				{
 					sqlCeConnection.Close();
@@ -203,8 +201,7 @@ namespace Torvono
 					for (int j = 0; j < dataSet2.Tables[0].Rows.Count; j++)
 					{
 						DataRow dataRow = dataSet2.Tables[0].Rows[j];
-						object value = dataRow["data"];
-						byte[] array = (byte[])value;
+						byte[] array = (byte[])dataRow["data"];
 						Console.WriteLine("upload > {0:d} y:{1:d} m:{2:d} d:{3:d} h:{4:d} m:{5:d} s:{6:d} c:{7:x}", new object[]
 						{
 							array[0],
@@ -321,7 +318,7 @@ namespace Torvono
 			HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(requestUriString);
 			httpWebRequest.Method = "POST";
 			httpWebRequest.ContentType = "application/x-www-form-urlencoded";
-			httpWebRequest.ContentLength = (long)bytes.Length;
+			httpWebRequest.ContentLength = bytes.Length;
 			Stream requestStream = httpWebRequest.GetRequestStream();
 			requestStream.Write(bytes, 0, bytes.Length);
 			requestStream.Close();
