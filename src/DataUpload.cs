@@ -223,10 +223,10 @@ namespace Torvono
 
 		public static void HttpUploadFile(string url, string file, string paramName, string contentType, NameValueCollection nvc)
 		{
-			string arg = "---------------------------" + DateTime.Now.Ticks.ToString("x");
-			byte[] bytes = Encoding.ASCII.GetBytes("\r\n--" + arg + "\r\n");
+			string boundary = "---------------------------" + DateTime.Now.Ticks.ToString("x");
+			byte[] boundaryLine = Encoding.ASCII.GetBytes("\r\n--" + boundary + "\r\n");
 			HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
-			httpWebRequest.ContentType = "multipart/form-data; boundary=" + arg;
+			httpWebRequest.ContentType = "multipart/form-data; boundary=" + boundary;
 			httpWebRequest.Method = "POST";
 			httpWebRequest.KeepAlive = true;
 			httpWebRequest.Credentials = CredentialCache.DefaultCredentials;
@@ -234,49 +234,47 @@ namespace Torvono
 			string format = "Content-Disposition: form-data; name=\"{0}\"\r\n\r\n{1}";
 			foreach (string key in nvc.Keys)
 			{
-				requestStream.Write(bytes, 0, bytes.Length);
-				string s = string.Format(format, key, nvc[key]);
-				byte[] bytes2 = Encoding.UTF8.GetBytes(s);
-				requestStream.Write(bytes2, 0, bytes2.Length);
+				requestStream.Write(boundaryLine, 0, boundaryLine.Length);
+				byte[] field = Encoding.UTF8.GetBytes(string.Format(format, key, nvc[key]));
+				requestStream.Write(field, 0, field.Length);
 			}
-			requestStream.Write(bytes, 0, bytes.Length);
-			string format2 = "Content-Disposition: form-data; name=\"{0}\"; filename=\"{1}\"\r\nContent-Type: {2}\r\n\r\n";
-			string s2 = string.Format(format2, paramName, file, contentType);
-			byte[] bytes3 = Encoding.UTF8.GetBytes(s2);
-			requestStream.Write(bytes3, 0, bytes3.Length);
+			requestStream.Write(boundaryLine, 0, boundaryLine.Length);
+			string fileFormat = "Content-Disposition: form-data; name=\"{0}\"; filename=\"{1}\"\r\nContent-Type: {2}\r\n\r\n";
+			byte[] fileHeader = Encoding.UTF8.GetBytes(string.Format(fileFormat, paramName, file, contentType));
+			requestStream.Write(fileHeader, 0, fileHeader.Length);
 			FileStream fileStream = new FileStream(file, FileMode.Open, FileAccess.Read);
-			byte[] array = new byte[4096];
+			byte[] buffer = new byte[4096];
 			int count;
 			using (fileStream)
-			while ((count = fileStream.Read(array, 0, array.Length)) != 0)
+			while ((count = fileStream.Read(buffer, 0, buffer.Length)) != 0)
 			{
-				requestStream.Write(array, 0, count);
+				requestStream.Write(buffer, 0, count);
 			}
-			byte[] bytes4 = Encoding.ASCII.GetBytes("\r\n--" + arg + "--\r\n");
-			requestStream.Write(bytes4, 0, bytes4.Length);
+			byte[] trailer = Encoding.ASCII.GetBytes("\r\n--" + boundary + "--\r\n");
+			requestStream.Write(trailer, 0, trailer.Length);
 			requestStream.Close();
 			WebResponse webResponse = null;
-			string text = "";
-			string text2 = "";
+			string lastUpdDate = "";
+			string code = "";
 			try
 			{
 				webResponse = httpWebRequest.GetResponse();
 				Stream responseStream = webResponse.GetResponseStream();
 				StreamReader streamReader = new StreamReader(responseStream);
-				string value = streamReader.ReadToEnd();
+				string response = streamReader.ReadToEnd();
 				webResponse.Close();
 				JsonTextParser jsonTextParser = new JsonTextParser();
-				JsonObject jsonObject = jsonTextParser.Parse(value);
+				JsonObject jsonObject = jsonTextParser.Parse(response);
 				JsonObjectCollection jsonObjectCollection = (JsonObjectCollection)jsonObject;
 				for (int i = 0; i < jsonObjectCollection.Count; i++)
 				{
 					if (jsonObjectCollection[i].Name == "code")
 					{
-						text2 = jsonObjectCollection["code"].GetValue().ToString();
+						code = jsonObjectCollection["code"].GetValue().ToString();
 					}
 					else if (jsonObjectCollection[i].Name == "totalcount")
 					{
-						double num = (double)jsonObjectCollection["totalcount"].GetValue();
+						double totalCount = (double)jsonObjectCollection["totalcount"].GetValue();
 					}
 					else
 					{
@@ -287,8 +285,8 @@ namespace Torvono
 						JsonArrayCollection jsonArrayCollection = (JsonArrayCollection)jsonObjectCollection[i];
 						foreach (JsonObject current in jsonArrayCollection)
 						{
-							JsonObjectCollection jsonObjectCollection2 = (JsonObjectCollection)current;
-							text = (string)jsonObjectCollection2["LAST_UPD_DATE"].GetValue();
+							JsonObjectCollection row = (JsonObjectCollection)current;
+							lastUpdDate = (string)row["LAST_UPD_DATE"].GetValue();
 						}
 					}
 				}
