@@ -157,8 +157,8 @@ namespace Torvono
 		{
 			string cmdText = "";
 			string deviceNo = "";
-			DataSet dataSet = new DataSet();
-			DataSet dataSet2 = new DataSet();
+			DataSet devices = new DataSet();
+			DataSet records = new DataSet();
 			SqlCeConnection sqlCeConnection = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
 			sqlCeConnection.Open();
 			try
@@ -167,7 +167,7 @@ namespace Torvono
 				SqlCeCommand selectCommand = new SqlCeCommand(cmdText, sqlCeConnection);
 				SqlCeDataAdapter sqlCeDataAdapter = new SqlCeDataAdapter();
 				sqlCeDataAdapter.SelectCommand = selectCommand;
-				sqlCeDataAdapter.Fill(dataSet);
+				sqlCeDataAdapter.Fill(devices);
 			}
 			catch (Exception ex)
 			{
@@ -177,19 +177,19 @@ namespace Torvono
 			{
 				sqlCeConnection.Close();
 			}
-			for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
+			for (int i = 0; i < devices.Tables[0].Rows.Count; i++)
 			{
 				try
 				{
-					DataRow dataRow = dataSet.Tables[0].Rows[i];
+					DataRow dataRow = devices.Tables[0].Rows[i];
 					deviceNo = dataRow["deviceNo"].ToString();
 					cmdText = "SELECT * FROM RawData WHERE deviceNo = @deviceNo";
 					SqlCeCommand selectCommand = new SqlCeCommand(cmdText, sqlCeConnection);
 					selectCommand.Parameters.AddWithValue("@deviceNo", deviceNo);
 					SqlCeDataAdapter sqlCeDataAdapter = new SqlCeDataAdapter();
 					sqlCeDataAdapter.SelectCommand = selectCommand;
-					dataSet2.Clear();
-					sqlCeDataAdapter.Fill(dataSet2);
+					records.Clear();
+					sqlCeDataAdapter.Fill(records);
 				}
 				catch (Exception ex)
 				{
@@ -198,22 +198,22 @@ namespace Torvono
 				{
 					sqlCeConnection.Close();
 					FileStream fileStream = new FileStream(UPLOAD_FILE, FileMode.Create);
-					for (int j = 0; j < dataSet2.Tables[0].Rows.Count; j++)
+					for (int j = 0; j < records.Tables[0].Rows.Count; j++)
 					{
-						DataRow dataRow = dataSet2.Tables[0].Rows[j];
-						byte[] array = (byte[])dataRow["data"];
+						DataRow dataRow = records.Tables[0].Rows[j];
+						byte[] raw = (byte[])dataRow["data"];
 						Console.WriteLine("upload > {0:d} y:{1:d} m:{2:d} d:{3:d} h:{4:d} m:{5:d} s:{6:d} c:{7:x}", new object[]
 						{
-							array[0],
-							array[1],
-							array[2],
-							array[3],
-							array[4],
-							array[5],
-							array[6],
-							array[7]
+							raw[0],
+							raw[1],
+							raw[2],
+							raw[3],
+							raw[4],
+							raw[5],
+							raw[6],
+							raw[7]
 						});
-						fileStream.Write(array, 0, array.Length);
+						fileStream.Write(raw, 0, raw.Length);
 					}
 					fileStream.Close();
 					FileUpload(deviceNo);
@@ -323,10 +323,10 @@ namespace Torvono
 			HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 			Stream responseStream = httpWebResponse.GetResponseStream();
 			StreamReader streamReader = new StreamReader(responseStream, Encoding.Default);
-			string text = streamReader.ReadToEnd();
+			string response = streamReader.ReadToEnd();
 			httpWebResponse.Close();
 			JsonTextParser jsonTextParser = new JsonTextParser();
-			JsonObject jsonObject = jsonTextParser.Parse(text);
+			JsonObject jsonObject = jsonTextParser.Parse(response);
 			JsonArrayCollection jsonArrayCollection = (JsonArrayCollection)jsonObject;
 			using (IEnumerator<JsonObject> enumerator = jsonArrayCollection.GetEnumerator())
 			{
